@@ -1,0 +1,65 @@
+using System;
+using Microsoft.EnterpriseManagement;
+using Microsoft.EnterpriseManagement.Configuration;
+using Microsoft.EnterpriseManagement.Common;
+using System.ServiceManager.Facade.EnterpriseManagementClasses;
+
+namespace System.ServiceManager.Facade.CreatableEnterpriseManagementObjects
+{
+  /// <summary>
+  /// Typed wrapper for creating an Enterprise license record. It exposes only the four properties
+  /// common to every class here.
+  /// </summary>
+  public class CreatableMicrosoft_SystemCenter_License_Enterprise : CreatableEnterpriseManagementObject
+  {
+    
+    /// <summary>
+    /// Resolved once, when the type is first used. A failed lookup poisons the type with
+    /// TypeInitializationException.
+    /// </summary>
+    private static readonly ManagementPackClass @class = Microsoft_SystemCenter_License_EnterpriseInfo.GetManagementPackClass();
+
+    /// <summary>
+    /// The parameter hides the static field. Any class passed here is used as given.
+    /// </summary>
+    public CreatableMicrosoft_SystemCenter_License_Enterprise(EnterpriseManagementGroup group, ManagementPackClass @class) : 
+        base(group, @class) { }
+
+    
+    /// <summary>
+    /// Uses the management group current at call time.
+    /// </summary>
+    public static CreatableMicrosoft_SystemCenter_License_Enterprise Create()
+    {
+      return new CreatableMicrosoft_SystemCenter_License_Enterprise(SCSMServer.CurrentManagementGroup, @class);
+    }
+
+    public ManagementPackEnumeration AssetStatus
+    {
+        // Same identifier as in the sibling classes. It is one shared property.
+        get { return (ManagementPackEnumeration)this[new Guid("a6b7ea8d-9423-8529-cb21-87ac1a21fdcb")].Value; }
+        set { this[new Guid("a6b7ea8d-9423-8529-cb21-87ac1a21fdcb")].Value = value; }
+    } 
+
+    public string DisplayName
+    {
+        get { return (string)this[new Guid("afb4f9e6-bf48-1737-76ad-c9b3ec325b97")].Value; }
+        set { this[new Guid("afb4f9e6-bf48-1737-76ad-c9b3ec325b97")].Value = value; }
+    } 
+
+    public string Notes
+    {
+        get { return (string)this[new Guid("55124dce-750d-bd54-4b92-d1fddf99adec")].Value; }
+        set { this[new Guid("55124dce-750d-bd54-4b92-d1fddf99adec")].Value = value; }
+    } 
+
+    public ManagementPackEnumeration ObjectStatus
+    {
+        // Null comes back as null, because a reference cast never throws on null.
+        get { return (ManagementPackEnumeration)this[new Guid("11927069-6957-dfcf-a277-08a784221325")].Value; }
+        set { this[new Guid("11927069-6957-dfcf-a277-08a784221325")].Value = value; }
+    } 
+
+    
+  }
+}

@@ -1,0 +1,70 @@
+using System;
+using Microsoft.EnterpriseManagement;
+using Microsoft.EnterpriseManagement.Common;
+using System.ServiceManager.Facade.EnterpriseManagementClasses;
+
+namespace System.ServiceManager.Facade.CreatableEnterpriseManagementObjects
+{
+    /// <summary>
+    /// Typed creatable wrapper for the SRS resource store class, exposing the same six fields as
+    /// the other stores.
+    /// </summary>
+    public class CreatableMicrosoft_SystemCenter_ResourceAccessLayer_SrsResourceStore : CreatableEnterpriseManagementObject
+    {
+        public CreatableMicrosoft_SystemCenter_ResourceAccessLayer_SrsResourceStore(EnterpriseManagementGroup group, Microsoft.EnterpriseManagement.Configuration.ManagementPackClass @class)
+            : base(group, @class)
+        { }
+
+        /// <summary>
+        /// Uses SCSMServer.CurrentManagementGroup, which must already be set before this is called.
+        /// </summary>
+        static public CreatableMicrosoft_SystemCenter_ResourceAccessLayer_SrsResourceStore Create()
+        {
+            return new CreatableMicrosoft_SystemCenter_ResourceAccessLayer_SrsResourceStore(SCSMServer.CurrentManagementGroup, @class);
+        }
+
+        #region Properties
+        /// <summary>
+        /// The same identifier keys both the read and the write of this field.
+        /// </summary>
+        public string DataService
+        {
+            get { return (string)this[new Guid("7f307d66-b346-563a-f5cb-a0e74df828ba")].Value; }
+            set { this[new Guid("7f307d66-b346-563a-f5cb-a0e74df828ba")].Value = value; }
+        }
+        public string Description
+        {
+            get { return (string)this[new Guid("aaedeadf-9c9d-05b4-a75b-17e5b17cebc6")].Value; }
+            set { this[new Guid("aaedeadf-9c9d-05b4-a75b-17e5b17cebc6")].Value = value; }
+        }
+        public string DisplayName
+        {
+            get { return (string)this[new Guid("afb4f9e6-bf48-1737-76ad-c9b3ec325b97")].Value; }
+            set { this[new Guid("afb4f9e6-bf48-1737-76ad-c9b3ec325b97")].Value = value; }
+        }
+        /// <summary>
+        /// The Guid unboxing throws if the field is unset.
+        /// </summary>
+        public Guid ManagementGroupId
+        {
+            get { return (Guid)this[new Guid("16f4cd09-bb57-8511-76c6-c32e5413bf96")].Value; }
+            set { this[new Guid("16f4cd09-bb57-8511-76c6-c32e5413bf96")].Value = value; }
+        }
+        public string Name
+        {
+            get { return (string)this[new Guid("7aa45ecb-8842-3d8f-0993-bd41242a8713")].Value; }
+            set { this[new Guid("7aa45ecb-8842-3d8f-0993-bd41242a8713")].Value = value; }
+        }
+        public string Server
+        {
+            get { return (string)this[new Guid("7e1b4f2f-0f75-8479-edfe-e69ef1b64521")].Value; }
+            set { this[new Guid("7e1b4f2f-0f75-8479-edfe-e69ef1b64521")].Value = value; }
+        }
+        #endregion Properties
+
+        /// <summary>
+        /// Cached statically, so the class lookup runs only once per type.
+        /// </summary>
+        private static readonly Microsoft.EnterpriseManagement.Configuration.ManagementPackClass @class = Microsoft_SystemCenter_ResourceAccessLayer_SrsResourceStoreInfo.GetManagementPackClass();
+    }
+}

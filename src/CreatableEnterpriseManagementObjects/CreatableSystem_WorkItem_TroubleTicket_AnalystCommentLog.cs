@@ -1,0 +1,73 @@
+using System.ServiceManager.Facade.EnterpriseManagementClasses;
+using Microsoft.EnterpriseManagement.Common;
+using Microsoft.EnterpriseManagement.Configuration;
+using Microsoft.EnterpriseManagement;
+using System;
+
+namespace System.ServiceManager.Facade.CreatableEnterpriseManagementObjects
+{
+    /// <summary>
+    /// Typed wrapper for a new analyst comment entry; only IsPrivate sets it apart from the audit
+    /// and user comment wrappers.
+    /// </summary>
+    public class CreatableSystem_WorkItem_TroubleTicket_AnalystCommentLog : CreatableEnterpriseManagementObject
+    {
+        private static readonly ManagementPackClass @class = System_WorkItem_TroubleTicket_AnalystCommentLogInfo.GetManagementPackClass();
+
+        public CreatableSystem_WorkItem_TroubleTicket_AnalystCommentLog(EnterpriseManagementGroup group, ManagementPackClass @class)
+            : base(group, @class)
+        {
+        }
+
+        /// <summary>
+        /// Binds to the management group current at call time.
+        /// </summary>
+        public static CreatableSystem_WorkItem_TroubleTicket_AnalystCommentLog Create()
+        {
+            return new CreatableSystem_WorkItem_TroubleTicket_AnalystCommentLog(SCSMServer.CurrentManagementGroup, @class);
+        }
+
+        /// <summary>
+        /// Comment, EnteredBy and EnteredDate share identifiers with the audit and user comment
+        /// logs, so these fields come from a common parent definition.
+        /// </summary>
+        public string Comment
+        {
+            get { return (string)base[new Guid("45f52d74-a463-be54-79d1-018eb9c0e77b")].Value; }
+            set { base[new Guid("45f52d74-a463-be54-79d1-018eb9c0e77b")].Value = value; }
+        }
+
+        public string DisplayName
+        {
+            get { return (string)base[new Guid("afb4f9e6-bf48-1737-76ad-c9b3ec325b97")].Value; }
+            set { base[new Guid("afb4f9e6-bf48-1737-76ad-c9b3ec325b97")].Value = value; }
+        }
+
+        public string EnteredBy
+        {
+            get { return (string)base[new Guid("22a45161-55b6-63cd-a275-50e1b7a8d840")].Value; }
+            set { base[new Guid("22a45161-55b6-63cd-a275-50e1b7a8d840")].Value = value; }
+        }
+
+        public DateTime? EnteredDate
+        {
+            get { return (DateTime?)base[new Guid("6ba459c5-a509-5b18-95f1-a6435fb2c276")].Value; }
+            set { base[new Guid("6ba459c5-a509-5b18-95f1-a6435fb2c276")].Value = value; }
+        }
+
+        public string Id
+        {
+            get { return (string)base[new Guid("0efde233-2432-1092-c049-b614b6e3e9bf")].Value; }
+            set { base[new Guid("0efde233-2432-1092-c049-b614b6e3e9bf")].Value = value; }
+        }
+
+        /// <summary>
+        /// Nullable, so an unset flag reads as null, which callers should not treat as false.
+        /// </summary>
+        public bool? IsPrivate
+        {
+            get { return (bool?)base[new Guid("bde72300-dd14-b4c9-c60a-0fa84a860976")].Value; }
+            set { base[new Guid("bde72300-dd14-b4c9-c60a-0fa84a860976")].Value = value; }
+        }
+    }
+}

@@ -1,0 +1,66 @@
+using System;
+using System.Diagnostics;
+using Microsoft.EnterpriseManagement;
+using Microsoft.EnterpriseManagement.Common;
+using Microsoft.EnterpriseManagement.Configuration;
+using Microsoft.EnterpriseManagement.ConsoleFramework;
+using System.ServiceManager.Facade.EnterpriseManagementObjects;
+using System.ServiceManager.Facade.EnterpriseManagementClasses;
+ 
+
+namespace System.ServiceManager.Facade.EnterpriseManagementObjects
+{
+    /// <summary>
+    /// Model for class: System.WorkItem.ChangeRequest.WorkflowTarget
+    /// </summary>
+    public class System_WorkItem_ChangeRequest_WorkflowTarget
+    {
+        /// <summary>
+        /// Shared static field, so two instances cannot point at two records at once; the last one
+        /// assigned wins.
+        /// </summary>
+        static EnterpriseManagementObject emo;
+        static ManagementPackClass @class = System_WorkItem_ChangeRequest_WorkflowTargetInfo.GetManagementPackClass();
+
+        public System_WorkItem_ChangeRequest_WorkflowTarget(EnterpriseManagementObject enterpriseManagementObject) 
+        {
+            emo = enterpriseManagementObject;
+        }
+
+        /// <summary>
+        /// The empty-id check is a debug assertion only and is absent from release builds.
+        /// </summary>
+        public static System_WorkItem_ChangeRequest_WorkflowTarget Retrieve(Guid id) 
+		{
+			Debug.Assert(id != Guid.Empty);
+			emo = SCSMServer.GetObject<EnterpriseManagementObject>(id);
+            return new System_WorkItem_ChangeRequest_WorkflowTarget(emo);
+        }
+
+        /// <summary>
+        /// Saves whichever record the shared static field holds when called.
+        /// </summary>
+        public void Overwrite()
+        {
+            emo.Overwrite();
+        }
+
+        public void Commit()
+        {
+            emo.Commit();
+        }
+
+		public string DisplayName
+		{
+			get
+			{
+				return (string)emo[new Guid("afb4f9e6-bf48-1737-76ad-c9b3ec325b97")].Value;
+			}
+			set
+			{
+				emo[new Guid("afb4f9e6-bf48-1737-76ad-c9b3ec325b97")].Value = value;
+			}
+		}
+		
+    }
+}

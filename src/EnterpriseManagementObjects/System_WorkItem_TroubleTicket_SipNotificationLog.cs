@@ -1,0 +1,98 @@
+namespace System.ServiceManager.Facade.EnterpriseManagementObjects
+{
+    using Microsoft.EnterpriseManagement.Common;
+    using Microsoft.EnterpriseManagement.Configuration;
+    using System.ServiceManager.Facade.EnterpriseManagementClasses;
+    using System;
+    using System.Diagnostics;
+
+    ///<summary>
+    /// Class for working with <see cref="System.WorkItem.TroubleTicket.SipNotificationLog"/> objects. 
+    /// <para>Semantics: None
+    /// Extended Class: None
+    /// Hosted in Management Pack: System.Incidents.Library
+    /// Sealed: true
+    /// Abstract: false
+    /// Supports Creation: false
+    /// Base Class Display Name : SIP Notification Log
+    /// Base Class Description : -- BEGIN MP HELP --<br />This class is used to store email notification logs for the SM Console.<br />-- END MP HELP --</para>
+    ///</summary>
+    /// <remarks>This class file was generated at 5/1/2013 3:36:21 PM by ServiceManagerFacadeCodeGenerator.exe</remarks>
+    public class System_WorkItem_TroubleTicket_SipNotificationLog
+    {
+        /// <summary>
+        /// Every property reads and writes through this object, so a wrapper built on null fails
+        /// with a NullReferenceException on the first property access or on Overwrite.
+        /// </summary>
+        private EnterpriseManagementObject emo = null;
+
+        ///<summary>
+        /// Constructor that accepts an <see cref="EnterpriseManagementObject"/>
+        ///</summary>
+        public System_WorkItem_TroubleTicket_SipNotificationLog(EnterpriseManagementObject enterpriseManagementObject)
+        {
+            // The object is held as given, not copied or checked, so any change made through this
+            // wrapper also changes the instance the caller passed in.
+            emo = enterpriseManagementObject;
+        }
+        
+        ///<summary>
+        /// Static method used to retrieve an instance of this class using the object's guid
+        /// <param name="id">Guid of the <see cref="EnterpriseManagementObject"/> to retrieve.</param>
+        ///</summary>
+        public static System_WorkItem_TroubleTicket_SipNotificationLog Retrieve(Guid id)
+        {
+            // The empty-id check runs only in debug builds; in release builds an empty id is
+            // passed on to the server lookup unchanged.
+            Debug.Assert(id != Guid.Empty);
+            // The object is fetched as a plain EnterpriseManagementObject, and nothing here checks
+            // that it is a SIP Notification Log before the property getters cast its values to
+            // string or DateTime?.
+            EnterpriseManagementObject emo = SCSMServer.GetObject<EnterpriseManagementObject>(id);
+            return (new System_WorkItem_TroubleTicket_SipNotificationLog(emo) as System_WorkItem_TroubleTicket_SipNotificationLog);
+        }
+
+        /// ^<summary>
+        ///  Method to Overwrite this instance
+        /// </summary>
+        public void Overwrite()
+        {
+            // Overwrite writes all of this object's current property values back to the server;
+            // Commit below goes through the base-with-properties cast instead.
+            emo.Overwrite();
+        }
+        
+        /// ^<summary>
+        ///  Method to Commit this instance
+        /// </summary>
+        public void Commit()
+        {
+            (emo as EnterpriseManagementObjectBaseWithProperties).Commit();
+        }
+        /// <summary>
+        /// The class descriptor is loaded once, when the type is first used, and is shared by every
+        /// instance of this wrapper.
+        /// </summary>
+        private static readonly ManagementPackClass @class = System_WorkItem_TroubleTicket_SipNotificationLogInfo.GetManagementPackClass();
+
+        #region Properties
+        /// <summary>Display Name</summary>
+        public string DisplayName { get {return ((System.String)((EnterpriseManagementObjectBaseWithProperties)emo)[new Guid("afb4f9e6-bf48-1737-76ad-c9b3ec325b97")].Value); } set{((EnterpriseManagementObjectBaseWithProperties)emo)[new Guid("afb4f9e6-bf48-1737-76ad-c9b3ec325b97")].Value = value;} }
+        
+        /// <summary>Encoding</summary>
+        public string Encoding { get {return ((System.String)((EnterpriseManagementObjectBaseWithProperties)emo)[new Guid("17b18528-0466-d51a-d23d-fc1646e8a5b6")].Value); } set{((EnterpriseManagementObjectBaseWithProperties)emo)[new Guid("17b18528-0466-d51a-d23d-fc1646e8a5b6")].Value = value;} }
+        
+        /// <summary>Id</summary>
+        public string Id { get {return ((System.String)((EnterpriseManagementObjectBaseWithProperties)emo)[new Guid("0efde233-2432-1092-c049-b614b6e3e9bf")].Value); } set{((EnterpriseManagementObjectBaseWithProperties)emo)[new Guid("0efde233-2432-1092-c049-b614b6e3e9bf")].Value = value;} }
+        
+        /// <summary>Message</summary>
+        public string Message { get {return ((System.String)((EnterpriseManagementObjectBaseWithProperties)emo)[new Guid("af8f007d-905f-6f4c-131d-73e197662825")].Value); } set{((EnterpriseManagementObjectBaseWithProperties)emo)[new Guid("af8f007d-905f-6f4c-131d-73e197662825")].Value = value;} }
+        
+        /// <summary>Sent Date</summary>
+        public System.Nullable<System.DateTime> SentDate { get {return ((System.DateTime?)((EnterpriseManagementObjectBaseWithProperties)emo)[new Guid("2c205269-f6e7-2e2f-1b38-60601c4230e1")].Value); } set{((EnterpriseManagementObjectBaseWithProperties)emo)[new Guid("2c205269-f6e7-2e2f-1b38-60601c4230e1")].Value = value;} }
+        
+        /// <summary>Sent To</summary>
+        public string SentTo { get {return ((System.String)((EnterpriseManagementObjectBaseWithProperties)emo)[new Guid("3230eaef-6c5f-54cc-6771-0eaa508c3b73")].Value); } set{((EnterpriseManagementObjectBaseWithProperties)emo)[new Guid("3230eaef-6c5f-54cc-6771-0eaa508c3b73")].Value = value;} }
+        #endregion
+    }
+}

@@ -1,0 +1,88 @@
+using System;
+using System.Xml.Linq;
+
+namespace System.ServiceManager.Facade
+{
+    /// <summary>
+    /// Builds the Subscription XML for a connector workflow: a WindowsWorkflowConfiguration holding
+    /// the assembly, the type, the parameters and optional retry and timeout elements.
+    /// </summary>
+    public class SCSMScheduleBuilder
+    {
+        private readonly XElement configNode = new XElement("WindowsWorkflowConfiguration");
+        private readonly XElement parameters = new XElement("WorkflowParameters");
+        private readonly XElement root = new XElement("Subscription");
+
+        /// <summary>
+        /// Running-time default in seconds, as stated in the setter summary.
+        /// </summary>
+        private int maxiumRunningTime = 300;
+        private int retryOnExceptions = 0;
+
+        /// <summary>
+        /// The assembly and type elements are added first, so they precede the parameters in the
+        /// output.
+        /// </summary>
+        public SCSMScheduleBuilder(string assemblyName, string typeName)
+        {
+            configNode.Add(new XElement("AssemblyName", assemblyName));
+            configNode.Add(new XElement("WorkflowTypeName", typeName));
+            
+        }
+
+        /// <summary>
+        /// Parameters appear in the order they are added. Duplicate names are not detected.
+        /// </summary>
+        public void AddParameter(string name, string value, string type)
+        {
+            parameters.Add(new XElement("WorkflowParameter", value, new XAttribute("Name", name), new XAttribute("Type", type)));
+        }
+        
+        /// <summary>
+        /// Sets the maxium running time for the schedule. Default: 300 seconds.
+        /// </summary>
+        /// <param name="seconds">Timeout in seconds</param>
+        public void SetMaxiumRunningTime(int seconds)
+        {
+            maxiumRunningTime = seconds;
+        }
+        
+        /// <summary>
+        /// Sets retry exceptions. Disabled by default
+        /// Defines the workflow retry delay to be used when the connector workflow is retried.
+        /// </summary>
+        /// <param name="seconds">Delay in seconds between executions</param>
+        public void SetRetryOnException(int seconds)
+        {
+            retryOnExceptions = seconds;
+        }
+
+        /// <summary>
+        /// Returns the Schedule as String
+        /// </summary>
+        /// <returns>Schedule as String</returns>
+        public string GetScheduleXml()
+        {
+            configNode.Add(parameters);
+            // Retries are written only for a positive delay, so zero or a negative value leaves
+            // retry out.
+            if (retryOnExceptions > 0)
+            {
+                configNode.Add(new XElement("RetryExceptions", new XElement("RetryDelaySeconds", retryOnExceptions)));
+            }
+
+            // The running time is written only when a retry delay is set, not based on
+            // maxiumRunningTime. With no retry, SetMaxiumRunningTime has no effect on the output.
+            if (retryOnExceptions > 0)
+            {
+                configNode.Add(new XElement("MaximumRunningTimeSeconds", maxiumRunningTime));
+            }
+
+            root.Add(configNode);
+
+            
+
+            return root.ToString();
+        }
+    }
+}
