@@ -5,9 +5,6 @@ using System.ServiceManager.Facade.ManagementPacks;
 using Microsoft.EnterpriseManagement;
 using Microsoft.EnterpriseManagement.Common;
 using Microsoft.EnterpriseManagement.Configuration;
-using Microsoft.EnterpriseManagement.Subscriptions;
-using Microsoft.EnterpriseManagement.ConnectorFramework;
-using Microsoft.EnterpriseManagement.Security;
 
 
 namespace System.ServiceManager.Facade

@@ -88,9 +88,8 @@ namespace System.ServiceManager.Facade {
 
         public static ManagementPack GetManagementPack(Guid managementPackId) {
             Guard.NotDefault(managementPackId);
-            // Only reads from mpCache; nothing here adds to it, so each call that misses the cache
-            // queries the server again.
-            return mpCache.ContainsKey( managementPackId ) ? mpCache[ managementPackId ] : CurrentManagementGroup.ManagementPacks.GetManagementPack( managementPackId );
+            // A miss queries the server once and fills mpCache.
+            return mpCache.ContainsKey( managementPackId ) ? mpCache[ managementPackId ] : mpCache[ managementPackId ] = CurrentManagementGroup.ManagementPacks.GetManagementPack( managementPackId );
         }
 
         public static ManagementPack GetManagementPack(string name, string keyToken, Version version) {
@@ -175,6 +174,10 @@ namespace System.ServiceManager.Facade {
         public static IObjectReader<EnterpriseManagementObject> GetObjectReader(EnterpriseManagementObjectCriteria criteria, ObjectQueryOptions options) {
             Guard.NotNull( () => criteria, criteria );
             return CurrentManagementGroup.EntityObjects.GetObjectReader<EnterpriseManagementObject>( criteria, options );
+        }
+
+        public static IObjectProjectionReader<EnterpriseManagementObject> GetObjectProjectionReader(ObjectProjectionCriteria criteria) {
+            return GetObjectProjectionReader( criteria, ObjectQueryOptions.Default );
         }
 
         public static IObjectProjectionReader<EnterpriseManagementObject> GetObjectProjectionReader(ObjectProjectionCriteria criteria, ObjectQueryOptions options) {

@@ -1,9 +1,7 @@
 using System;
-using System.ServiceManager.Facade.CustomEnterpriseManagementClasses;
 using EnterpriseManagement = Microsoft.EnterpriseManagement;
 using EnterpriseManagementCommon = Microsoft.EnterpriseManagement.Common;
 using EnterpriseManagementConfiguration = Microsoft.EnterpriseManagement.Configuration;
-using EnterpriseManagementGeneric =  Microsoft.EnterpriseManagement.Generic;
 
 
 namespace System.ServiceManager.Facade.CreatableEnterpriseManagementObjects

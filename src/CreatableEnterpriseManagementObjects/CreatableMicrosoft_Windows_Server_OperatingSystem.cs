@@ -3,7 +3,6 @@ namespace System.ServiceManager.Facade.CreatableEnterpriseManagementObjects
 
     using Microsoft.EnterpriseManagement.Common;
     using Microsoft.EnterpriseManagement.Configuration;
-    using Microsoft.EnterpriseManagement.EnterpriseManagementGroupExtensions;
 
     /// <summary>
     /// Typed wrapper for creating a new Windows server operating system record; it carries the same

@@ -5,7 +5,6 @@ using System.ServiceManager.Facade.EnterpriseManagementClasses;
 using Microsoft.EnterpriseManagement;
 using Microsoft.EnterpriseManagement.Common;
 using Microsoft.EnterpriseManagement.Configuration;
-using Microsoft.EnterpriseManagement.Configuration.Serialization;
 namespace System.ServiceManager.Facade.CreatableEnterpriseManagementObjects
 {
    //--------------------------------------------------------------------------

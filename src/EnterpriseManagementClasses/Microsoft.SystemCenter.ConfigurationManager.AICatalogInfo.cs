@@ -2,8 +2,6 @@ using System;
 using Microsoft.EnterpriseManagement;
 using Microsoft.EnterpriseManagement.Configuration;
 using Microsoft.EnterpriseManagement.Common;
-using Microsoft.EnterpriseManagement.Monitoring;
-using Microsoft.EnterpriseManagement.Subscriptions;
 
 namespace System.ServiceManager.Facade.EnterpriseManagementClasses
 {

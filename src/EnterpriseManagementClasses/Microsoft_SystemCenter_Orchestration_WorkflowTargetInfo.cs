@@ -1,15 +1,11 @@
 using System;
 using System.ServiceManager.Facade;
 using System.ServiceManager.Facade.ManagementPacks;
-using System.ServiceManager.Facade.Instances;
 using System.ServiceManager.Facade.Criteria;
-using System.ServiceManager.Facade.Criteria.Instances;
 using System.ServiceManager.Facade.EnterpriseManagementObjects;
 using Microsoft.EnterpriseManagement;
 using Microsoft.EnterpriseManagement.Common;
 using Microsoft.EnterpriseManagement.Configuration;
-using Microsoft.EnterpriseManagement.Service;
-using Microsoft.EnterpriseManagement.Configuration.Serialization;
 using System.Xml.XPath;
 
 namespace System.ServiceManager.Facade.EnterpriseManagementClasses

@@ -2,16 +2,6 @@ using System;
 using Microsoft.EnterpriseManagement;
 using Microsoft.EnterpriseManagement.Common;
 using Microsoft.EnterpriseManagement.Configuration;
-using Microsoft.EnterpriseManagement.Subscriptions;
-using Microsoft.EnterpriseManagement.Security;
-using Microsoft.EnterpriseManagement.Monitoring;
-using Microsoft.EnterpriseManagement.ConnectorFramework;
-using Microsoft.EnterpriseManagement.Connectors;
-using Microsoft.EnterpriseManagement.Subscriptions;
-using Microsoft.EnterpriseManagement.Service;
-using Microsoft.EnterpriseManagement.Configuration.IO;
-using Microsoft.EnterpriseManagement.Common.Internal;
-using Microsoft.EnterpriseManagement.Common.Logging;
 using System.ServiceManager.Facade.ManagementPacks;
 
 namespace System.ServiceManager.Facade.EnterpriseManagementClasses

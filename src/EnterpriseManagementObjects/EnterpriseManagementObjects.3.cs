@@ -3,10 +3,8 @@ using System.Diagnostics;
 using System.ServiceManager.Facade;
 using System.ServiceManager.Facade.EnterpriseManagementClasses;
 
-using Microsoft.EnterpriseManagement.Administration;
 using Microsoft.EnterpriseManagement.Common;
 using Microsoft.EnterpriseManagement.Configuration;
-using Microsoft.EnterpriseManagement.Configuration.Serialization;
 
 namespace System.ServiceManager.Facade.EnterpriseManagementObjects
 {

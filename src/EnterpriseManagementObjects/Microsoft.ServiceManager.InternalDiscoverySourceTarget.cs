@@ -3,7 +3,6 @@ using System.Diagnostics;
 using Microsoft.EnterpriseManagement;
 using Microsoft.EnterpriseManagement.Common;
 using Microsoft.EnterpriseManagement.Configuration;
-using Microsoft.EnterpriseManagement.ConsoleFramework;
 using System.ServiceManager.Facade.EnterpriseManagementObjects;
 using System.ServiceManager.Facade.EnterpriseManagementClasses;
  

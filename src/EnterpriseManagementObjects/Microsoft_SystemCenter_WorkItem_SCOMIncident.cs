@@ -4,8 +4,6 @@ using System.Diagnostics;
 using Microsoft.EnterpriseManagement;
 using Microsoft.EnterpriseManagement.Common;
 using Microsoft.EnterpriseManagement.Configuration;
-using Microsoft.EnterpriseManagement.Configuration.IO;
-using Microsoft.EnterpriseManagement.ConnectorFramework;
 
 
 namespace System.ServiceManager.Facade.EnterpriseManagementObjects

@@ -6,7 +6,6 @@ namespace System.ServiceManager.Facade.EnterpriseManagementObjects
 	using Microsoft.EnterpriseManagement;
 	using Microsoft.EnterpriseManagement.Common;
 	using Microsoft.EnterpriseManagement.Configuration;
-	using Microsoft.EnterpriseManagement.Security;
 
 	/// <summary>
 	/// Wraps one SMTP notification configuration record; each property reads from and writes to the

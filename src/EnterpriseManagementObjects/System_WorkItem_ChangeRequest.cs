@@ -4,7 +4,6 @@ using System.ServiceManager.Facade;
 
 using System.Diagnostics;
 using System.ServiceManager.Facade.EnterpriseManagementClasses;
-using System.ServiceManager.Facade.Extensions;
 
 using Microsoft.EnterpriseManagement.Common;
 using Microsoft.EnterpriseManagement.Configuration;

@@ -5,10 +5,8 @@ namespace System.ServiceManager.Facade.ObjectProjection.Wrappers
 	using System;
 	using System.Collections.Generic;
 	using System.Linq;
-	using System.ServiceManager.Facade.Core;
 	using System.ServiceManager.Facade.Criteria;
 	using System.ServiceManager.Facade.EnterpriseManagementClasses;
-	using System.ServiceManager.Facade.TypeConverters;
 	using System.ServiceManager.Facade.ObjectProjection.Wrappers;
 	using System.IO;
 	
