@@ -1,0 +1,28 @@
+using System;
+using System.ServiceManager.Facade;
+using System.ServiceManager.Facade.EnterpriseManagementClasses;
+using System.ServiceManager.Facade.Enums;
+using System.ServiceManager.Facade.TypeProjections;
+
+namespace Example
+{
+    /// <summary>
+    /// Connects to the server named by the first argument (else the console's default server) and
+    /// prints what a few lookups return.
+    /// </summary>
+    public static class Program
+    {
+        public static void Main(string[] args)
+        {
+            if (args.Length > 0)
+                SCSMServer.SetCurrentManagementGroup(args[0]);
+            Console.WriteLine("Connected: {0}", SCSMServer.IsConnected);
+            Console.WriteLine("System pack: {0}", SCSMServer.GetSystemManagementPack().Name);
+            Console.WriteLine("Incident class: {0}", System_WorkItem_IncidentInfo.GetManagementPackClass().Name);
+            var affectedUser = System_WorkItem_IncidentInfo.Relationships.System_WorkItemAffectedUser;
+            Console.WriteLine("Relationship: {0} ({1} -> {2})", affectedUser.Name, affectedUser.Source.Type.Name, affectedUser.Target.Type.Name);
+            Console.WriteLine("Enumeration: {0}", SystemWorkItemLibraryEnums.SystemWorkItemTroubleTicketImpactEnum.High.Name);
+            Console.WriteLine("Type projection: {0}", TypeProjections.System_WorkItem_Incident_ProjectionType.Name);
+        }
+    }
+}
