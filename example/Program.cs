@@ -1,5 +1,7 @@
 using System;
 using System.ServiceManager.Facade;
+using System.ServiceManager.Facade.CreatableEnterpriseManagementObjects;
+using System.ServiceManager.Facade.EnterpriseManagementObjects;
 using System.ServiceManager.Facade.EnterpriseManagementClasses;
 using System.ServiceManager.Facade.Enums;
 using System.ServiceManager.Facade.TypeProjections;
@@ -23,6 +25,14 @@ namespace Example
             Console.WriteLine("Relationship: {0} ({1} -> {2})", affectedUser.Name, affectedUser.Source.Type.Name, affectedUser.Target.Type.Name);
             Console.WriteLine("Enumeration: {0}", SystemWorkItemLibraryEnums.SystemWorkItemTroubleTicketImpactEnum.High.Name);
             Console.WriteLine("Type projection: {0}", TypeProjections.System_WorkItem_Incident_ProjectionType.Name);
+
+            CreatableSystem_Domain_User newUser = CreatableSystem_Domain_User.Create();
+            newUser.Domain = "CONTOSO";
+            newUser.UserName = "jdoe";
+            newUser.DisplayName = "John Doe";
+            newUser.Commit();
+            Console.WriteLine("Stored user: {0}", System_Domain_User.Retrieve(newUser.Id).DisplayName);
+            Console.WriteLine("Incident ID prefix: {0}", SCSMSettings.IncidentSettings.PrefixForIdentifier);
         }
     }
 }
