@@ -32,6 +32,10 @@ namespace Microsoft.EnterpriseManagement.Common
             Object = new CreatableEnterpriseManagementObject(managementGroup, managementPackClass);
         }
 
+        /// <summary>A stored object with the stored objects linked to it; throws when it is not stored.</summary>
+        public EnterpriseManagementObjectProjection(EnterpriseManagementGroup managementGroup, EnterpriseManagementObject managementObject)
+            : this(managementGroup, Store.Find(managementGroup.Store.Objects.Values.Where(o => o.Id == managementObject.Id), managementObject.Id.ToString())) { }
+
         /// <summary>A stored object with the stored objects linked to it.</summary>
         internal EnterpriseManagementObjectProjection(EnterpriseManagementGroup managementGroup, StoredObject seed)
         {

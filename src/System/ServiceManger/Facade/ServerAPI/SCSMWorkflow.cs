@@ -1,5 +1,7 @@
 using System;
+using System.Globalization;
 using System.IO;
+using System.Reflection;
 using System.ServiceManager.Facade;
 
 namespace System.ServiceManger.Facade.ServerAPI
@@ -38,11 +40,26 @@ namespace System.ServiceManger.Facade.ServerAPI
         }
 
         /// <summary>
-        /// The body is empty, so calling this has no effect.
+        /// Builds the subscription with one parameter for each property marked with
+        /// WorkFlowPropertyAttribute (its PropertyName, or the property's own name when that is
+        /// empty) and writes it where GetWorkFlowXml(workflowTypeName) reads it, creating the
+        /// ConnectorData folder when missing. An existing file is replaced.
         /// </summary>
         public static void AddWorkFlowType(string assemblyName , string workflowTypeName, IWorkFlowParameterObject workFlowPropertyObject)
         {
-
+            SCSMScheduleBuilder builder = new SCSMScheduleBuilder(assemblyName, workflowTypeName);
+            foreach (PropertyInfo property in workFlowPropertyObject.GetType().GetProperties())
+            {
+                WorkFlowPropertyAttribute attribute = (WorkFlowPropertyAttribute)Attribute.GetCustomAttribute(property, typeof(WorkFlowPropertyAttribute));
+                if (attribute == null)
+                    continue;
+                string name = string.IsNullOrEmpty(attribute.PropertyName) ? property.Name : attribute.PropertyName;
+                builder.AddParameter(name, Convert.ToString(property.GetValue(workFlowPropertyObject, null), CultureInfo.InvariantCulture), property.PropertyType.Name);
+            }
+            string folder = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData);
+            Directory.CreateDirectory(Path.Combine(folder, "ConnectorData"));
+            string filename = Path.Combine(folder, string.Format("ConnectorData\\{0}.{1}", workflowTypeName, "workflow.xml"));
+            File.WriteAllText(filename, builder.GetScheduleXml());
         }
 
     }
