@@ -1,10 +1,12 @@
 using System;
+using System.Linq;
 using System.ServiceManager.Facade;
 using System.ServiceManager.Facade.CreatableEnterpriseManagementObjects;
 using System.ServiceManager.Facade.EnterpriseManagementObjects;
 using System.ServiceManager.Facade.EnterpriseManagementClasses;
 using System.ServiceManager.Facade.Enums;
 using System.ServiceManager.Facade.TypeProjections;
+using IncidentProjection = System.ServiceManager.Facade.ObjectProjection.Wrappers.ServiceManager_IncidentManagement_Library.System_WorkItem_Incident_ProjectionType;
 
 namespace Example
 {
@@ -33,6 +35,15 @@ namespace Example
             newUser.Commit();
             Console.WriteLine("Stored user: {0}", System_Domain_User.Retrieve(newUser.Id).DisplayName);
             Console.WriteLine("Incident ID prefix: {0}", SCSMSettings.IncidentSettings.PrefixForIdentifier);
+
+            IncidentProjection newIncident = IncidentProjection.Create();
+            newIncident.Id = SCSMSettings.IncidentSettings.PrefixForIdentifier + "1";
+            newIncident.Title = "Printer is out of paper";
+            newIncident.AddAffectedUser(newUser);
+            newIncident.Commit();
+            var incident = SCSMIncident.GetIncident(newIncident.Id);
+            Console.WriteLine("Incident {0}: {1}", newIncident.Id, incident.Object[System_WorkItem_IncidentInfo.PropertyGuids.Title].Value);
+            Console.WriteLine("Affected user: {0}", incident["RequestedWorkItem"].Single().Object[System_Domain_UserInfo.PropertyGuids.DisplayName].Value);
         }
     }
 }

@@ -149,7 +149,8 @@ namespace Microsoft.EnterpriseManagement.Common
             XNamespace ns = root.Name.Namespace;
             var packs = root.Elements(ns + "Reference").ToDictionary(
                 r => r.Attribute("Alias").Value,
-                r => managementGroup.ManagementPacks.GetManagementPack(r.Attribute("Id").Value, null, null));
+                r => managementGroup.ManagementPacks.GetManagementPack(r.Attribute("Id").Value, (string)r.Attribute("PublicKeyToken"),
+                    r.Attribute("Version") == null ? null : new Version(r.Attribute("Version").Value)));
             XElement top = root.Element(ns + "Expression");
             if (top != null)
                 expression = Parse(top, ns, packs);
