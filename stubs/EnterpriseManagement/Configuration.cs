@@ -59,6 +59,9 @@ namespace Microsoft.EnterpriseManagement.Configuration
             Name = element.Attribute("Name").Value;
         }
 
+        /// <summary>Resolves the names of other elements, once every pack is loaded.</summary>
+        internal virtual void Resolve(Store store, XElement element) { }
+
         internal ManagementPack ManagementPack { get; private set; }
         public Guid Id { get; private set; }
         public string Name { get; private set; }
@@ -94,7 +97,7 @@ namespace Microsoft.EnterpriseManagement.Configuration
             own = element.Elements("Property").Select(p => new ManagementPackProperty(managementPack, p)).ToList();
         }
 
-        internal void Resolve(Store store, XElement element)
+        internal override void Resolve(Store store, XElement element)
         {
             if (element.Attribute("Base") != null)
                 Base = store.ByName<ManagementPackClass>(element.Attribute("Base").Value);
@@ -134,7 +137,7 @@ namespace Microsoft.EnterpriseManagement.Configuration
     {
         internal ManagementPackRelationship(ManagementPack managementPack, XElement element) : base(managementPack, element) { }
 
-        internal void Resolve(Store store, XElement element)
+        internal override void Resolve(Store store, XElement element)
         {
             XElement source = element.Element("Source"), target = element.Element("Target");
             Source = new ManagementPackRelationshipEndpoint(this, source.Attribute("Name").Value, store.ByName<ManagementPackClass>(source.Attribute("Type").Value));
@@ -149,7 +152,7 @@ namespace Microsoft.EnterpriseManagement.Configuration
     {
         internal ManagementPackEnumeration(ManagementPack managementPack, XElement element) : base(managementPack, element) { }
 
-        internal void Resolve(Store store, XElement element)
+        internal override void Resolve(Store store, XElement element)
         {
             if (element.Attribute("Parent") != null)
                 Parent = store.ByName<ManagementPackEnumeration>(element.Attribute("Parent").Value);
@@ -162,7 +165,7 @@ namespace Microsoft.EnterpriseManagement.Configuration
     {
         internal ManagementPackTypeProjection(ManagementPack managementPack, XElement element) : base(managementPack, element) { }
 
-        internal void Resolve(Store store, XElement element)
+        internal override void Resolve(Store store, XElement element)
         {
             Type = store.ByName<ManagementPackClass>(element.Attribute("Type").Value);
         }
@@ -175,7 +178,7 @@ namespace Microsoft.EnterpriseManagement.Configuration
     {
         internal ManagementPackObjectTemplate(ManagementPack managementPack, XElement element) : base(managementPack, element) { }
 
-        internal void Resolve(Store store, XElement element)
+        internal override void Resolve(Store store, XElement element)
         {
             Type = store.ByName<ManagementPackClass>(element.Attribute("Type").Value);
             Values = store.PropertyValues(Type, element).ToList();

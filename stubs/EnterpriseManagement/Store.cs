@@ -61,44 +61,32 @@ namespace Microsoft.EnterpriseManagement
                 foreach (XElement e in doc.Elements())
                 {
                     XElement element = e;
-                    switch (element.Name.LocalName)
+                    if (element.Name.LocalName == "Object")
                     {
-                        case "Class":
-                            var @class = new ManagementPackClass(pack, element);
-                            Elements.Add(@class);
-                            pending.Add(() => @class.Resolve(this, element));
-                            break;
-                        case "Relationship":
-                            var relationship = new ManagementPackRelationship(pack, element);
-                            Elements.Add(relationship);
-                            pending.Add(() => relationship.Resolve(this, element));
-                            break;
-                        case "Enumeration":
-                            var enumeration = new ManagementPackEnumeration(pack, element);
-                            Elements.Add(enumeration);
-                            pending.Add(() => enumeration.Resolve(this, element));
-                            break;
-                        case "TypeProjection":
-                            var projection = new ManagementPackTypeProjection(pack, element);
-                            Elements.Add(projection);
-                            pending.Add(() => projection.Resolve(this, element));
-                            break;
-                        case "ObjectTemplate":
-                            var template = new ManagementPackObjectTemplate(pack, element);
-                            Elements.Add(template);
-                            seeds.Add(() => template.Resolve(this, element));
-                            break;
-                        case "Object":
-                            seeds.Add(() => Seed(element));
-                            break;
-                        default:
-                            throw new InvalidOperationException("Unknown management pack element " + element.Name.LocalName);
+                        seeds.Add(() => Seed(element));
+                        continue;
                     }
+                    ManagementPackElement created = Create(pack, element);
+                    Elements.Add(created);
+                    (created is ManagementPackObjectTemplate ? seeds : pending).Add(() => created.Resolve(this, element));
                 }
             }
             // Types first, so that templates and objects see every class's bases and properties.
             foreach (Action resolve in pending.Concat(seeds))
                 resolve();
+        }
+
+        private static ManagementPackElement Create(ManagementPack pack, XElement element)
+        {
+            switch (element.Name.LocalName)
+            {
+                case "Class": return new ManagementPackClass(pack, element);
+                case "Relationship": return new ManagementPackRelationship(pack, element);
+                case "Enumeration": return new ManagementPackEnumeration(pack, element);
+                case "TypeProjection": return new ManagementPackTypeProjection(pack, element);
+                case "ObjectTemplate": return new ManagementPackObjectTemplate(pack, element);
+                default: throw new InvalidOperationException("Unknown management pack element " + element.Name.LocalName);
+            }
         }
 
         private void Seed(XElement element)

@@ -20,7 +20,7 @@ namespace Facade.Tests
             SCSMServer.SetCurrentManagementGroup("localhost");
         }
 
-        private static CreatableSystem_Domain_User NewUser(string userName)
+        internal static CreatableSystem_Domain_User NewUser(string userName)
         {
             CreatableSystem_Domain_User user = CreatableSystem_Domain_User.Create();
             user.Domain = "CONTOSO";

@@ -30,14 +30,6 @@ namespace Facade.Tests
             return incident;
         }
 
-        private static CreatableSystem_Domain_User NewUser(string userName)
-        {
-            CreatableSystem_Domain_User user = CreatableSystem_Domain_User.Create();
-            user.UserName = userName;
-            user.Commit();
-            return user;
-        }
-
         [Fact]
         public void ReadsProjectionsByBuiltCriteria()
         {
@@ -87,7 +79,7 @@ namespace Facade.Tests
             incident.ApplyTemplate(SCSMServer.GetTemplateFromName("Network incident"));
             incident.Id = "IR-WRAP";
             incident.Urgency = SystemWorkItemLibraryEnums.SystemWorkItemTroubleTicketUrgencyEnum.Low;
-            CreatableSystem_Domain_User affected = NewUser("affected"), analyst = NewUser("analyst");
+            CreatableSystem_Domain_User affected = InstanceTests.NewUser("affected"), analyst = InstanceTests.NewUser("analyst");
             incident.AddAffectedUser(affected);
             incident.AddAssignedUser(analyst);
             CreatableEnterpriseManagementObject comment = SCSMServer.GetCreatableEnterpriseManagementObject(SCSMCommonClasses.UserCommentLog);
