@@ -112,10 +112,10 @@ namespace Microsoft.EnterpriseManagement.Configuration
             get { return Base == null ? own : own.Concat(Base.Properties); }
         }
 
-        /// <summary>True for this class and each class derived from it.</summary>
+        /// <summary>True for this class and each class derived from it, whichever server's copy of it is given.</summary>
         internal bool Is(ManagementPackClass other)
         {
-            return this == other || (Base != null && Base.Is(other));
+            return Id == other.Id || (Base != null && Base.Is(other));
         }
     }
 
