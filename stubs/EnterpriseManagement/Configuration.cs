@@ -35,8 +35,8 @@ namespace Microsoft.EnterpriseManagement.Configuration
 
         public Guid Id { get; private set; }
         public string Name { get; private set; }
-        public Version Version { get; private set; }
-        public string KeyToken { get; private set; }
+        internal Version Version { get; private set; }
+        internal string KeyToken { get; private set; }
 
         internal T ByName<T>(string name) where T : ManagementPackElement
         {
@@ -46,8 +46,6 @@ namespace Microsoft.EnterpriseManagement.Configuration
         public ManagementPackRelationship GetRelationship(string name) { return ByName<ManagementPackRelationship>(name); }
 
         public ManagementPackEnumeration GetEnumeration(string name) { return ByName<ManagementPackEnumeration>(name); }
-
-        public override string ToString() { return Name; }
     }
 
     public abstract class ManagementPackElement
@@ -65,10 +63,6 @@ namespace Microsoft.EnterpriseManagement.Configuration
         internal ManagementPack ManagementPack { get; private set; }
         public Guid Id { get; private set; }
         public string Name { get; private set; }
-
-        public ManagementPack GetManagementPack() { return ManagementPack; }
-
-        public override string ToString() { return Name; }
     }
 
     public abstract class ManagementPackType : ManagementPackElement
@@ -93,7 +87,6 @@ namespace Microsoft.EnterpriseManagement.Configuration
 
         internal ManagementPackClass(ManagementPack managementPack, XElement element) : base(managementPack, element)
         {
-            Abstract = (bool?)element.Attribute("Abstract") ?? false;
             own = element.Elements("Property").Select(p => new ManagementPackProperty(managementPack, p)).ToList();
         }
 
@@ -103,7 +96,6 @@ namespace Microsoft.EnterpriseManagement.Configuration
                 Base = store.ByName<ManagementPackClass>(element.Attribute("Base").Value);
         }
 
-        public bool Abstract { get; private set; }
         public ManagementPackClass Base { get; private set; }
 
         /// <summary>The class's own properties and its bases'.</summary>
