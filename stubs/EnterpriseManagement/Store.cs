@@ -36,15 +36,10 @@ namespace Microsoft.EnterpriseManagement
 
         public static Store Connect(string serverName)
         {
-            if (string.IsNullOrEmpty(serverName))
-                throw new ArgumentException("A server name is required.", "serverName");
-            lock (servers)
-            {
-                Store store;
-                if (!servers.TryGetValue(serverName, out store))
-                    servers[serverName] = store = new Store();
-                return store;
-            }
+            Store store;
+            if (!servers.TryGetValue(serverName, out store))
+                servers[serverName] = store = new Store();
+            return store;
         }
 
         private Store()
