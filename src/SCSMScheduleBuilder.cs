@@ -71,9 +71,8 @@ namespace System.ServiceManager.Facade
                 configNode.Add(new XElement("RetryExceptions", new XElement("RetryDelaySeconds", retryOnExceptions)));
             }
 
-            // The running time is written only when a retry delay is set, not based on
-            // maxiumRunningTime. With no retry, SetMaxiumRunningTime has no effect on the output.
-            if (retryOnExceptions > 0)
+            // The running time is written whenever it is positive, with or without a retry.
+            if (maxiumRunningTime > 0)
             {
                 configNode.Add(new XElement("MaximumRunningTimeSeconds", maxiumRunningTime));
             }

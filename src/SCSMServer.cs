@@ -28,10 +28,9 @@ namespace System.ServiceManager.Facade {
         public static EnterpriseManagementGroup CurrentManagementGroup {
             get {
                 // The group is created lazily on first access and cached, so every later call
-                // shares one connection; if the registry value is absent the "localhost" default
-                // is used, and if the key itself is missing GetValue returns null and ToString
-                // throws here.
-                return emg ?? ( emg = new EnterpriseManagementGroup(Registry.GetValue(@"HKEY_CURRENT_USER\Software\Microsoft\System Center\2010\Service Manager\Console\User Settings", "SDKServiceMachine", "localhost" ).ToString() ) );
+                // shares one connection; if the registry value or its key is missing, "localhost"
+                // is used.
+                return emg ?? ( emg = new EnterpriseManagementGroup((Registry.GetValue(@"HKEY_CURRENT_USER\Software\Microsoft\System Center\2010\Service Manager\Console\User Settings", "SDKServiceMachine", "localhost" ) ?? "localhost").ToString() ) );
             }
         }
         public static void Reconnect() { CurrentManagementGroup.Reconnect(); }

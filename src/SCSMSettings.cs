@@ -52,16 +52,16 @@ namespace System.ServiceManager.Facade
 
 
         /// <summary>
-        /// Reads the manual and review activity ID prefixes from the activity settings singleton.
+        /// Reads the activity, manual activity and review activity ID prefixes from the activity
+        /// settings singleton.
         /// </summary>
         private static void GetActivitySettings()
         {
             EnterpriseManagementObject emo = SCSMServer.GetSingletonObject(SCSMServer.GetClass("5e04a50d-01d1-6fce-7946-15580aa8681d"));
-            // If the singleton is missing this throws rather than caching null. The message text
-            // names incident settings, not activity settings.
+            // If the singleton is missing this throws rather than caching null.
             if (emo == null)
             {
-                throw new InvalidOperationException("Could not retrieve Default Incident Settings");
+                throw new InvalidOperationException("Could not retrieve Default Activity Settings");
             }
 
             // First() throws InvalidOperationException if no property of that name exists, and
@@ -69,6 +69,7 @@ namespace System.ServiceManager.Facade
             // access retries the load.
             activitySettings = new SCSMActivitySettings
             {
+                ActivityIDPrefix = emo.Values.First(x => x.Type.Name == "SystemWorkItemActivityIdPrefix").Value.ToString(),
                 ManualActivityIDPrefix = emo.Values.First(x => x.Type.Name == "SystemWorkItemActivityManualActivityIdPrefix").Value.ToString(),
                 ReviewActivityIDPrefix = emo.Values.First(x => x.Type.Name == "SystemWorkItemActivityReviewActivityIdPrefix").Value.ToString()
             };
@@ -80,9 +81,11 @@ namespace System.ServiceManager.Facade
         /// </summary>
         private static void GetChangeManagementSettings()
         {
-            // Unlike the other loaders there is no null check here, so a missing singleton
-            // surfaces as a NullReferenceException on emo.Values.
             EnterpriseManagementObject emo = SCSMServer.GetSingletonObject(SCSMServer.GetClass("c7fe33bb-9760-3f88-59fc-0951e3221be4"));
+            if (emo == null)
+            {
+                throw new InvalidOperationException("Could not retrieve Default Change Management Settings");
+            }
 
             // DisplayName is never populated here and stays null.
             changeManagementSettings = new SCSMChangeManagementSettings

@@ -44,14 +44,13 @@ namespace System.ServiceManager.Facade.ManagementPacks
         }
 
         /// <summary>
-        /// Convenience form of the overload above. It always passes null as the key token, so the
-        /// lookup depends only on name and version.
+        /// Convenience form of the overload above, without a key token, so the lookup depends only
+        /// on name and version.
         /// </summary>
         public static ManagementPack GetManagementPack(string name, Version version)
         {
-            // The literal null here is the only difference from the three-argument overload.
-            // Callers that need a specific key token must use that overload instead.
-            return SCSMServer.GetManagementPack(name, null, version);
+            // Callers that need a specific key token must use the three-argument overload instead.
+            return SCSMServer.GetManagementPack(name, version);
         }
 
         #endregion

@@ -126,9 +126,14 @@ namespace Facade.Tests
             activity[System_GlobalSetting_ActivitySettingsInfo.PropertyGuids.DisplayName].Value = null;
             activity.Commit();
             Assert.Throws<InvalidOperationException>(() => SCSMSettings.ActivitySettings);
+            EnterpriseManagementObject change = SCSMServer.GetSingletonObject(System_GlobalSetting_ChangeSettingsInfo.GetManagementPackClass());
+            change[System_GlobalSetting_ChangeSettingsInfo.PropertyGuids.DisplayName].Value = null;
+            change.Commit();
+            Assert.Throws<InvalidOperationException>(() => SCSMSettings.ChangeManagementSettings);
 
             SCSMServer.SetCurrentManagementGroup("localhost");
             Assert.Equal("MA", SCSMSettings.ActivitySettings.ManualActivityIDPrefix);
+            Assert.Equal("AC", SCSMSettings.ActivitySettings.ActivityIDPrefix);
             Assert.Equal("CR", SCSMSettings.ChangeManagementSettings.ChangeRequestIDPrefix);
             Assert.Equal(2048, SCSMSettings.ChangeManagementSettings.MaxFileAttachmentSizeKB);
             SCSMIncidentSettings incident = SCSMSettings.IncidentSettings;

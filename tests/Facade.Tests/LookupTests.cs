@@ -49,6 +49,7 @@ namespace Facade.Tests
             Assert.Equal(byId.Id, SCSMServer.GetManagementPack("System.WorkItem.Library", "31bf3856ad364e35", new Version("7.0.6555.0")).Id);
             Assert.Equal("System.Library", SCSMServer.GetSystemManagementPack().Name);
             Assert.Equal("System.WorkItem.Incident.Library", ManagementPackFactory.System_WorkItem_Incident_Library.Name);
+            Assert.Equal(byId.Id, ManagementPackFactory.GetManagementPack("System.WorkItem.Library", new Version("7.0.6555.0")).Id);
         }
 
         [Fact]

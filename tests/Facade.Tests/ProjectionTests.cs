@@ -10,6 +10,7 @@ using System.ServiceManager.Facade.TypeProjections;
 using Microsoft.EnterpriseManagement.Common;
 using Xunit;
 using IncidentProjection = System.ServiceManager.Facade.ObjectProjection.Wrappers.ServiceManager_IncidentManagement_Library.System_WorkItem_Incident_ProjectionType;
+using ManualActivityProjection = System.ServiceManager.Facade.ObjectProjection.Wrappers.ServiceManager_ActivityManagement_Library.System_WorkItem_Activity_ManualActivityProjection;
 using ChangeRequestProjection = System.ServiceManager.Facade.ObjectProjection.Wrappers.ServiceManager_ChangeManagement_Library.System_WorkItem_ChangeRequestProjection;
 
 namespace Facade.Tests
@@ -92,6 +93,7 @@ namespace Facade.Tests
             computer.Commit();
             incident.AddAffectedConfigItems(computer);
             incident.AddRelatedWorkItems(NewIncident("IR-WRAP-RELATED", "Switch failed").Projection.Object);
+            incident.AddRelatedWorkItemsSource(NewIncident("IR-WRAP-SOURCE", "Router failed").Projection.Object);
             Assert.Throws<ArgumentNullException>(() => incident.AddAffectedUser(null));
             incident.Commit();
 
@@ -105,6 +107,8 @@ namespace Facade.Tests
             Assert.Equal(".log", read.FileAttachmentsProjection.Single().Object[System_FileAttachmentInfo.PropertyGuids.Extension].Value);
             Assert.Equal(computer.Id, read.AffectedConfigItemsProjection.Single().Object.Id);
             Assert.Equal("IR-WRAP-RELATED", read.RelatedWorkItemsProjection.Single().Object[System_WorkItem_IncidentInfo.PropertyGuids.Id].Value);
+            Assert.Equal("IR-WRAP-SOURCE", read.RelatedWorkItemsSourceProjection.Single().Object[System_WorkItem_IncidentInfo.PropertyGuids.Id].Value);
+            Assert.Equal("IR-WRAP", IncidentProjection.Get("IR-WRAP-SOURCE").RelatedWorkItemsProjection.Single().Object[System_WorkItem_IncidentInfo.PropertyGuids.Id].Value);
 
             read.Title = "Network is back";
             read.Commit();
@@ -113,6 +117,17 @@ namespace Facade.Tests
             incident.Overwrite();
             Assert.Equal("Stale copy", IncidentProjection.Get("IR-WRAP").Title);
             Assert.Null(IncidentProjection.Get("IR-NO-SUCH").Projection);
+        }
+
+        [Fact]
+        public void LinksAnActivityToItsParentWorkItem()
+        {
+            IncidentProjection incident = NewIncident("IR-PARENT", "New starter");
+            ManualActivityProjection activity = ManualActivityProjection.Create();
+            activity.Id = "MA-CHILD";
+            activity.AddParentWorkItem(incident.Projection.Object);
+            activity.Commit();
+            Assert.Equal("IR-PARENT", ManualActivityProjection.Get("MA-CHILD").ParentWorkItemProjection.Single().Object[System_WorkItem_IncidentInfo.PropertyGuids.Id].Value);
         }
 
         [Fact]

@@ -76,13 +76,13 @@ namespace Facade.Tests
         }
 
         [Fact]
-        public void WritesRetryAndRunningTimeOnlyForAPositiveRetryDelay()
+        public void WritesTheRunningTimeWithoutARetryDelay()
         {
             var builder = new SCSMScheduleBuilder("Contoso.Connector", "Contoso.Connector.SyncWorkflow");
             builder.SetRetryOnException(0);
             builder.SetMaxiumRunningTime(600);
             Assert.Equal("<Subscription><WindowsWorkflowConfiguration><AssemblyName>Contoso.Connector</AssemblyName><WorkflowTypeName>Contoso.Connector.SyncWorkflow</WorkflowTypeName>"
-                + "<WorkflowParameters /></WindowsWorkflowConfiguration></Subscription>",
+                + "<WorkflowParameters /><MaximumRunningTimeSeconds>600</MaximumRunningTimeSeconds></WindowsWorkflowConfiguration></Subscription>",
                 Flat(builder.GetScheduleXml()));
         }
 
@@ -109,7 +109,7 @@ namespace Facade.Tests
             SCSMWorkflow.AddWorkFlowType("Contoso.Connector", "Contoso.Connector.SyncWorkflow", new ConnectorParameters { Server = "ldap.contoso.com", Port = 389, NotAParameter = "left out" });
             Assert.Equal("<Subscription><WindowsWorkflowConfiguration><AssemblyName>Contoso.Connector</AssemblyName><WorkflowTypeName>Contoso.Connector.SyncWorkflow</WorkflowTypeName>"
                 + "<WorkflowParameters><WorkflowParameter Name=\"ServerName\" Type=\"String\">ldap.contoso.com</WorkflowParameter><WorkflowParameter Name=\"Port\" Type=\"Int32\">389</WorkflowParameter></WorkflowParameters>"
-                + "</WindowsWorkflowConfiguration></Subscription>",
+                + "<MaximumRunningTimeSeconds>300</MaximumRunningTimeSeconds></WindowsWorkflowConfiguration></Subscription>",
                 Flat(SCSMWorkflow.GetWorkFlowXml("Contoso.Connector.SyncWorkflow")));
         }
 

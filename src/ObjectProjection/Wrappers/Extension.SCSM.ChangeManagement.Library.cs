@@ -467,14 +467,14 @@ namespace System.ServiceManager.Facade.ObjectProjection.Wrappers
             public IList<IComposableProjection> RelatedWorkItemProjection { get { return this.Projection["RelatesToWorkItem_"]; } }
 
             /// <summary>
-            /// Uses the same relationship target as AddRelatedWorkItem, so an item added here shows
-            /// up under the same end of that relationship. It is not added to the source side.
+            /// Uses the same relationship as AddRelatedWorkItem, but adds the item at its source
+            /// end, so it shows up under RelatedWorkItemSourceProjection.
             /// </summary>
             public void AddRelatedWorkItemSource(EnterpriseManagementObject value)
             {
                 if (value == null) throw new ArgumentNullException("value cannot be null");
                 ManagementPackRelationship r = EnterpriseManagementClasses.System_WorkItem_ChangeRequestInfo.Relationships.System_WorkItemRelatesToWorkItem;
-                emop.Add(value, r.Target);
+                emop.Add(value, r.Source);
             }
             public IList<IComposableProjection> RelatedWorkItemSourceProjection { get { return this.Projection["RelatesToWorkItem"]; } }
 

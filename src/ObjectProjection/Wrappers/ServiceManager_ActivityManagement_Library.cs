@@ -394,13 +394,12 @@ namespace System.ServiceManager.Facade.ObjectProjection.Wrappers
                 // The exception text passed here becomes the parameter name of
                 // ArgumentNullException, not its message.
                 if (value == null) throw new ArgumentNullException("value cannot be null");
-                // The relationship comes from the review activity class info; only its Target end
-                // is used, so the object is attached on the side that points at the containing
-                // work item.
+                // The relationship comes from the review activity class info; its Source end is
+                // used, so the object is attached as the containing work item.
                 ManagementPackRelationship relationship = EMC.System_WorkItem_Activity_ReviewActivityInfo.Relationships.System_WorkItemContainsActivity;
                 // The addition stays in the local projection until Commit or Overwrite sends it to
                 // the server.
-                emop.Add(value, relationship.Target);
+                emop.Add(value, relationship.Source);
             }
 
             public IList<IComposableProjection> ParentWorkItemProjection
@@ -965,7 +964,7 @@ namespace System.ServiceManager.Facade.ObjectProjection.Wrappers
             {
                 if (value == null) throw new ArgumentNullException("value cannot be null");
                 ManagementPackRelationship relationship = EMC.System_WorkItem_Activity_ManualActivityInfo.Relationships.System_WorkItemContainsActivity;
-                emop.Add(value, relationship.Target);
+                emop.Add(value, relationship.Source);
             }
 
             public IList<IComposableProjection> ParentWorkItemProjection

@@ -649,7 +649,8 @@ namespace System.ServiceManager.Facade.ObjectProjection.Wrappers
 			}
 			/// <summary>
 			/// Every Add helper rejects null and attaches the object at the relationship's target
-			/// end. The link is stored only on Commit or Overwrite.
+			/// end, except AddRelatedWorkItemsSource, which uses the source end. The link is stored
+			/// only on Commit or Overwrite.
 			/// </summary>
 			public void AddPrimaryOwner(EnterpriseManagementObject value)
 			{
@@ -858,7 +859,7 @@ namespace System.ServiceManager.Facade.ObjectProjection.Wrappers
 				}
 			}
 			/// <summary>
-			/// Uses the same relationship as AddRelatedWorkItems.
+			/// Uses the same relationship as AddRelatedWorkItems, at its source end.
 			/// </summary>
 			public void AddRelatedWorkItemsSource(EnterpriseManagementObject value)
 			{
@@ -867,7 +868,7 @@ namespace System.ServiceManager.Facade.ObjectProjection.Wrappers
 					throw new System.ArgumentNullException("value cannot be null");
 				}
 				ManagementPackRelationship relationship = Microsoft_SystemCenter_WorkItem_DCMIncidentInfo.Relationships.System_WorkItemRelatesToWorkItem;
-				this.emop.Add(value, relationship.Target);
+				this.emop.Add(value, relationship.Source);
 			}
 			public IList<IComposableProjection> RelatedWorkItemsSourceProjection
 			{
@@ -2745,7 +2746,7 @@ namespace System.ServiceManager.Facade.ObjectProjection.Wrappers
 					throw new System.ArgumentNullException("value cannot be null");
 				}
 				ManagementPackRelationship relationship = System_WorkItem_IncidentInfo.Relationships.System_WorkItemRelatesToWorkItem;
-				this.emop.Add(value, relationship.Target);
+				this.emop.Add(value, relationship.Source);
 			}
 			public IList<IComposableProjection> RelatedWorkItemsSourceProjection
 			{

@@ -605,8 +605,9 @@ namespace System.ServiceManager.Facade.ObjectProjection.Wrappers
 			}
 
 			/// <summary>
-			/// AddRelatedWorkItems and AddRelatedWorkItemsSource add through the same relationship.
-			/// Their getters differ only by the trailing underscore in the alias.
+			/// AddRelatedWorkItems and AddRelatedWorkItemsSource add through the same relationship,
+			/// at its target and source ends. Their getters differ only by the trailing underscore in
+			/// the alias.
 			/// </summary>
 			public void AddRelatedWorkItems(EnterpriseManagementObject value)
 			{
@@ -628,8 +629,8 @@ namespace System.ServiceManager.Facade.ObjectProjection.Wrappers
 			{
 				if (value == null)
 					throw new ArgumentNullException("value cannot be null");
-				var target = EnterpriseManagementClasses.System_WorkItem_ProblemInfo.Relationships.System_WorkItemRelatesToWorkItem.Target;
-				this.emop.Add(value, target);
+				var source = EnterpriseManagementClasses.System_WorkItem_ProblemInfo.Relationships.System_WorkItemRelatesToWorkItem.Source;
+				this.emop.Add(value, source);
 			}
 
 			public IList<IComposableProjection> RelatedWorkItemsSourceProjection

@@ -19,10 +19,8 @@ namespace System.ServiceManger.Facade.ServerAPI
             if (!File.Exists(filename))
                 throw new InvalidOperationException(string.Format("{0} does not exist", filename));
             FileInfo f = new FileInfo(filename);
-            // The reader is never disposed, so the file handle stays open until finalization.
-            StreamReader t = f.OpenText();
-            
-            return t.ReadToEnd();
+            using (StreamReader t = f.OpenText())
+                return t.ReadToEnd();
         }
 
         /// <summary>
@@ -34,9 +32,8 @@ namespace System.ServiceManger.Facade.ServerAPI
             if (!File.Exists(filename))
                 throw new InvalidOperationException(string.Format("{0} does not exist", filename));
             FileInfo f = new FileInfo(filename);
-            StreamReader t = f.OpenText();
-
-            return t.ReadToEnd();
+            using (StreamReader t = f.OpenText())
+                return t.ReadToEnd();
         }
 
         /// <summary>
