@@ -370,8 +370,8 @@ namespace System.ServiceManager.Facade
                     get
                     {
                         // Comes from the Microsoft_SystemCenter_Library pack. The System_ entries
-                        // below come from System_Library, so the prefix of each member name shows
-                        // which pack is searched.
+                        // below come from System_Library or System_SupportingItem_Library, so the
+                        // prefix of each member name shows which pack family is searched.
                         return ManagementPackFactory.Microsoft_SystemCenter_Library.GetRelationship("Microsoft.SystemCenter.ManagementServerHostsAgentManager");
                     }
                 }
@@ -416,7 +416,7 @@ namespace System.ServiceManager.Facade
                 {
                     get
                     {
-                        return ManagementPackFactory.System_Library.GetRelationship("System.ConfigItemHasFileAttachment");
+                        return ManagementPackFactory.System_SupportingItem_Library.GetRelationship("System.ConfigItemHasFileAttachment");
                     }
                 }
 
@@ -615,7 +615,7 @@ namespace System.ServiceManager.Facade
                 {
                     get
                     {
-                        return ManagementPackFactory.System_Library.GetRelationship("System.ConfigItemHasFileAttachment");
+                        return ManagementPackFactory.System_SupportingItem_Library.GetRelationship("System.ConfigItemHasFileAttachment");
                     }
                 }
 
@@ -826,7 +826,7 @@ namespace System.ServiceManager.Facade
                 {
                     get
                     {
-                        return ManagementPackFactory.System_Library.GetRelationship("System.ConfigItemHasFileAttachment");
+                        return ManagementPackFactory.System_SupportingItem_Library.GetRelationship("System.ConfigItemHasFileAttachment");
                     }
                 }
 
@@ -1037,7 +1037,7 @@ namespace System.ServiceManager.Facade
                 {
                     get
                     {
-                        return ManagementPackFactory.System_Library.GetRelationship("System.ConfigItemHasFileAttachment");
+                        return ManagementPackFactory.System_SupportingItem_Library.GetRelationship("System.ConfigItemHasFileAttachment");
                     }
                 }
 

@@ -288,7 +288,7 @@ namespace EnterpriseManagementClasses
                 {
                     // Links activities to the problem; activity ids take the prefixes held in
                     // SCSMActivitySettings.
-                    return ManagementPackFactory.System_WorkItem_Library.GetRelationship("System.WorkItemContainsActivity");
+                    return ManagementPackFactory.System_WorkItem_Activity_Library.GetRelationship("System.WorkItemContainsActivity");
                 }
             }
 

@@ -426,7 +426,7 @@ namespace System.ServiceManager.Facade.EnterpriseManagementClasses
 		}
 
 		/// <summary>
-		/// Each relationship is fetched by its exact name from ManagementPackFactory.System_Library
+		/// Each relationship is fetched by its exact name from its pack (mostly System_Library)
 		/// on every read, so nothing is cached here. A misspelt name fails only when the property
 		/// is first read, not at compile time. The same names appear in the other two classes and
 		/// resolve to the same relationships. The list is a convenience set for linking, and the
@@ -438,7 +438,7 @@ namespace System.ServiceManager.Facade.EnterpriseManagementClasses
 			{
 				get
 				{
-					return ManagementPackFactory.System_Library.GetRelationship("System.DeviceHasSoftwareItemInstalled");
+					return ManagementPackFactory.System_Software_Library.GetRelationship("System.DeviceHasSoftwareItemInstalled");
 				}
 			}
 
@@ -446,7 +446,7 @@ namespace System.ServiceManager.Facade.EnterpriseManagementClasses
 			{
 				get
 				{
-					return ManagementPackFactory.System_Library.GetRelationship("System.DeviceHasSoftwareUpdateInstalled");
+					return ManagementPackFactory.System_Software_Library.GetRelationship("System.DeviceHasSoftwareUpdateInstalled");
 				}
 			}
 
@@ -454,7 +454,7 @@ namespace System.ServiceManager.Facade.EnterpriseManagementClasses
 			{
 				get
 				{
-					return ManagementPackFactory.System_Library.GetRelationship("System.ConfigItemHasFileAttachment");
+					return ManagementPackFactory.System_SupportingItem_Library.GetRelationship("System.ConfigItemHasFileAttachment");
 				}
 			}
 
@@ -859,7 +859,7 @@ namespace System.ServiceManager.Facade.EnterpriseManagementClasses
 			{
 				get
 				{
-					return ManagementPackFactory.System_Library.GetRelationship("System.UserHasPreference");
+					return ManagementPackFactory.System_SupportingItem_Library.GetRelationship("System.UserHasPreference");
 				}
 			}
 
@@ -875,7 +875,7 @@ namespace System.ServiceManager.Facade.EnterpriseManagementClasses
 			{
 				get
 				{
-					return ManagementPackFactory.System_Library.GetRelationship("System.ConfigItemHasFileAttachment");
+					return ManagementPackFactory.System_SupportingItem_Library.GetRelationship("System.ConfigItemHasFileAttachment");
 				}
 			}
 
@@ -1258,7 +1258,7 @@ namespace System.ServiceManager.Facade.EnterpriseManagementClasses
 
 		/// <summary>
 		/// This list matches Microsoft_AD_UserInfo.Relationships. Each entry is resolved by name
-		/// from System_Library on every read.
+		/// from the pack that holds it (mostly System_Library) on every read.
 		/// </summary>
 		public static class Relationships
 		{
@@ -1266,7 +1266,7 @@ namespace System.ServiceManager.Facade.EnterpriseManagementClasses
 			{
 				get
 				{
-					return ManagementPackFactory.System_Library.GetRelationship("System.UserHasPreference");
+					return ManagementPackFactory.System_SupportingItem_Library.GetRelationship("System.UserHasPreference");
 				}
 			}
 
@@ -1282,7 +1282,7 @@ namespace System.ServiceManager.Facade.EnterpriseManagementClasses
 			{
 				get
 				{
-					return ManagementPackFactory.System_Library.GetRelationship("System.ConfigItemHasFileAttachment");
+					return ManagementPackFactory.System_SupportingItem_Library.GetRelationship("System.ConfigItemHasFileAttachment");
 				}
 			}
 

@@ -188,8 +188,8 @@ namespace System.ServiceManager.Facade.EnterpriseManagementClasses
 		/// <summary>
 		/// There are two sources for these links. Links defined by this class's own pack are looked
 		/// up through the ManagementPack property, which costs a pack fetch plus a name lookup on
-		/// each read. Links inherited from the shared system library go through
-		/// ManagementPackFactory.System_Library instead. None of these results are cached.
+		/// each read. Links inherited from the shared system packs go through the pack that holds
+		/// each one (mostly System_Library) instead. None of these results are cached.
 		/// </summary>
 		public static class Relationships
 		{
@@ -233,10 +233,10 @@ namespace System.ServiceManager.Facade.EnterpriseManagementClasses
 			{
 				get
 				{
-					// This relationship and the ones after it come from the shared library pack,
-					// not from this class's pack. They are the same relationships exposed by every
-					// facade in this file.
-					return System.ServiceManager.Facade.ManagementPacks.ManagementPackFactory.System_Library.GetRelationship("System.ConfigItemHasFileAttachment");
+					// This relationship comes from System_SupportingItem_Library and the ones after
+					// it from the shared System_Library pack, not from this class's pack. They are
+					// the same relationships exposed by every facade in this file.
+					return System.ServiceManager.Facade.ManagementPacks.ManagementPackFactory.System_SupportingItem_Library.GetRelationship("System.ConfigItemHasFileAttachment");
 				}
 			}
 				
@@ -449,7 +449,7 @@ namespace System.ServiceManager.Facade.EnterpriseManagementClasses
 		 
 		/// <summary>
 		/// The first relationship resolves through this class's own pack. The rest resolve through
-		/// the shared system library.
+		/// the shared system packs, mostly System_Library.
 		/// </summary>
 		public static class Relationships
 		{
@@ -468,8 +468,8 @@ namespace System.ServiceManager.Facade.EnterpriseManagementClasses
 			{
 				get
 				{
-					// These shared-library lookups are identical across all facades in this file.
-					return System.ServiceManager.Facade.ManagementPacks.ManagementPackFactory.System_Library.GetRelationship("System.ConfigItemHasFileAttachment");
+					// These shared-pack lookups are identical across all facades in this file.
+					return System.ServiceManager.Facade.ManagementPacks.ManagementPackFactory.System_SupportingItem_Library.GetRelationship("System.ConfigItemHasFileAttachment");
 				}
 			}
 				
@@ -696,7 +696,7 @@ namespace System.ServiceManager.Facade.EnterpriseManagementClasses
 			{
 				get
 				{
-					return System.ServiceManager.Facade.ManagementPacks.ManagementPackFactory.System_Library.GetRelationship("System.ConfigItemHasFileAttachment");
+					return System.ServiceManager.Facade.ManagementPacks.ManagementPackFactory.System_SupportingItem_Library.GetRelationship("System.ConfigItemHasFileAttachment");
 				}
 			}
 				
@@ -897,8 +897,8 @@ namespace System.ServiceManager.Facade.EnterpriseManagementClasses
 			
 		 
 		/// <summary>
-		/// Every entry here comes from the shared system library. Nothing in this group reads this
-		/// class's ManagementPack property.
+		/// Every entry here comes from a shared system pack, mostly System_Library. Nothing in this
+		/// group reads this class's ManagementPack property.
 		/// </summary>
 		public static class Relationships
 		{
@@ -907,7 +907,7 @@ namespace System.ServiceManager.Facade.EnterpriseManagementClasses
 			{
 				get
 				{
-					return System.ServiceManager.Facade.ManagementPacks.ManagementPackFactory.System_Library.GetRelationship("System.ConfigItemHasFileAttachment");
+					return System.ServiceManager.Facade.ManagementPacks.ManagementPackFactory.System_SupportingItem_Library.GetRelationship("System.ConfigItemHasFileAttachment");
 				}
 			}
 				
@@ -1107,7 +1107,7 @@ namespace System.ServiceManager.Facade.EnterpriseManagementClasses
 			
 		 
 		/// <summary>
-		/// All of these relationships resolve through the shared system library, so none of them
+		/// All of these relationships resolve through the shared system packs, so none of them
 		/// depend on this class's pack.
 		/// </summary>
 		public static class Relationships
@@ -1117,7 +1117,7 @@ namespace System.ServiceManager.Facade.EnterpriseManagementClasses
 			{
 				get
 				{
-					return System.ServiceManager.Facade.ManagementPacks.ManagementPackFactory.System_Library.GetRelationship("System.ConfigItemHasFileAttachment");
+					return System.ServiceManager.Facade.ManagementPacks.ManagementPackFactory.System_SupportingItem_Library.GetRelationship("System.ConfigItemHasFileAttachment");
 				}
 			}
 				

@@ -347,14 +347,14 @@ namespace System.ServiceManager.Facade.EnterpriseManagementClasses
                 }
             }
             /// <summary>
-            /// The System_Library relationships below are the generic configuration item
-            /// relationships. The same set is repeated in every class in this file.
+            /// The System_ relationships below (mostly System_Library) are the generic configuration
+            /// item relationships. The same set is repeated in every class in this file.
             /// </summary>
             public static Microsoft.EnterpriseManagement.Configuration.ManagementPackRelationship System_ConfigItemHasFileAttachment
             {
                 get
                 {
-                    return Facade.ManagementPacks.ManagementPackFactory.System_Library.GetRelationship("System.ConfigItemHasFileAttachment");
+                    return Facade.ManagementPacks.ManagementPackFactory.System_SupportingItem_Library.GetRelationship("System.ConfigItemHasFileAttachment");
                 }
             }
             public static Microsoft.EnterpriseManagement.Configuration.ManagementPackRelationship System_ConfigItemContainsConfigItem
@@ -533,7 +533,7 @@ namespace System.ServiceManager.Facade.EnterpriseManagementClasses
             {
                 get
                 {
-                    return Facade.ManagementPacks.ManagementPackFactory.System_Library.GetRelationship("System.ConfigItemHasFileAttachment");
+                    return Facade.ManagementPacks.ManagementPackFactory.System_SupportingItem_Library.GetRelationship("System.ConfigItemHasFileAttachment");
                 }
             }
             public static Microsoft.EnterpriseManagement.Configuration.ManagementPackRelationship System_ConfigItemContainsConfigItem
@@ -727,7 +727,7 @@ namespace System.ServiceManager.Facade.EnterpriseManagementClasses
             {
                 get
                 {
-                    return Facade.ManagementPacks.ManagementPackFactory.System_Library.GetRelationship("System.ConfigItemHasFileAttachment");
+                    return Facade.ManagementPacks.ManagementPackFactory.System_SupportingItem_Library.GetRelationship("System.ConfigItemHasFileAttachment");
                 }
             }
             public static Microsoft.EnterpriseManagement.Configuration.ManagementPackRelationship System_ConfigItemContainsConfigItem
@@ -912,7 +912,7 @@ namespace System.ServiceManager.Facade.EnterpriseManagementClasses
             {
                 get
                 {
-                    return Facade.ManagementPacks.ManagementPackFactory.System_Library.GetRelationship("System.ConfigItemHasFileAttachment");
+                    return Facade.ManagementPacks.ManagementPackFactory.System_SupportingItem_Library.GetRelationship("System.ConfigItemHasFileAttachment");
                 }
             }
             public static Microsoft.EnterpriseManagement.Configuration.ManagementPackRelationship System_ConfigItemContainsConfigItem

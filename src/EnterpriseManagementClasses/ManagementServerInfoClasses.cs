@@ -143,7 +143,7 @@ namespace System.ServiceManager.Facade.EnterpriseManagementClasses
                 {
                     // Resolved by name from this class's own pack through the ManagementPack
                     // property, unlike the entries below, which come from the shared System
-                    // library. A misspelt name compiles and only fails at lookup time.
+                    // libraries. A misspelt name compiles and only fails at lookup time.
                     return ManagementPack.GetRelationship("Microsoft.SystemCenter.OpsMgrDBWatchersGroupContainsOpsMgrDBWatcher");
                 }
             }
@@ -157,7 +157,7 @@ namespace System.ServiceManager.Facade.EnterpriseManagementClasses
                     // The name string is matched on each access, so a typo fails only at run time.
                     // This and the following entries are the same in every class in this file and
                     // must be kept in step.
-                    return ManagementPackFactory.System_Library.GetRelationship("System.ConfigItemHasFileAttachment");
+                    return ManagementPackFactory.System_SupportingItem_Library.GetRelationship("System.ConfigItemHasFileAttachment");
                 }
             }
             /// <summary>
@@ -725,7 +725,7 @@ namespace System.ServiceManager.Facade.EnterpriseManagementClasses
                 {
                     // The entries from here on are the same list repeated in every class of this
                     // file; change them together.
-                    return ManagementPackFactory.System_Library.GetRelationship("System.ConfigItemHasFileAttachment");
+                    return ManagementPackFactory.System_SupportingItem_Library.GetRelationship("System.ConfigItemHasFileAttachment");
                 }
             }
             /// <summary>
@@ -972,8 +972,8 @@ namespace System.ServiceManager.Facade.EnterpriseManagementClasses
             {
                 get
                 {
-                    // The repeated System library list; keep it in step with the other classes.
-                    return ManagementPackFactory.System_Library.GetRelationship("System.ConfigItemHasFileAttachment");
+                    // The repeated System relationship list; keep it in step with the other classes.
+                    return ManagementPackFactory.System_SupportingItem_Library.GetRelationship("System.ConfigItemHasFileAttachment");
                 }
             }
             /// <summary>
@@ -1230,8 +1230,8 @@ namespace System.ServiceManager.Facade.EnterpriseManagementClasses
             {
                 get
                 {
-                    // The repeated System library list; keep it in step with the other classes.
-                    return ManagementPackFactory.System_Library.GetRelationship("System.ConfigItemHasFileAttachment");
+                    // The repeated System relationship list; keep it in step with the other classes.
+                    return ManagementPackFactory.System_SupportingItem_Library.GetRelationship("System.ConfigItemHasFileAttachment");
                 }
             }
             /// <summary>

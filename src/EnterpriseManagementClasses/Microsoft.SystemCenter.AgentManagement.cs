@@ -89,7 +89,7 @@ namespace System.ServiceManager.Facade.EnterpriseManagementClasses {
             /// <summary>
             /// This is the only relationship listed here that comes from the
             /// Microsoft_SystemCenter_Library factory entry. The rest are resolved through
-            /// System_Library.
+            /// System_Library or System_SupportingItem_Library.
             /// </summary>
             public static ManagementPackRelationship @Microsoft_SystemCenter_ComputerGroupContainsComputer {
                 get {
@@ -98,7 +98,7 @@ namespace System.ServiceManager.Facade.EnterpriseManagementClasses {
             }
             public static ManagementPackRelationship @System_ConfigItemHasFileAttachment {
                 get {
-                    return global::System.ServiceManager.Facade.ManagementPacks.ManagementPackFactory.@System_Library.GetRelationship("System.ConfigItemHasFileAttachment");
+                    return global::System.ServiceManager.Facade.ManagementPacks.ManagementPackFactory.@System_SupportingItem_Library.GetRelationship("System.ConfigItemHasFileAttachment");
                 }
             }
             public static ManagementPackRelationship @System_ConfigItemContainsConfigItem {
@@ -261,12 +261,12 @@ namespace System.ServiceManager.Facade.EnterpriseManagementClasses {
         
         /// <summary>
         /// This list has no Microsoft_SystemCenter_Library entry; every relationship comes from
-        /// System_Library.
+        /// System_Library or System_SupportingItem_Library.
         /// </summary>
         public static class @Relationships {
             public static ManagementPackRelationship @System_ConfigItemHasFileAttachment {
                 get {
-                    return global::System.ServiceManager.Facade.ManagementPacks.ManagementPackFactory.@System_Library.GetRelationship("System.ConfigItemHasFileAttachment");
+                    return global::System.ServiceManager.Facade.ManagementPacks.ManagementPackFactory.@System_SupportingItem_Library.GetRelationship("System.ConfigItemHasFileAttachment");
                 }
             }
             public static ManagementPackRelationship @System_ConfigItemContainsConfigItem {
@@ -401,7 +401,7 @@ namespace System.ServiceManager.Facade.EnterpriseManagementClasses {
         public static class @Relationships {
             /// <summary>
             /// This is resolved from the Microsoft_SystemCenter_Library entry, unlike the
-            /// System_Library ones below it.
+            /// System_Library and System_SupportingItem_Library ones below it.
             /// </summary>
             public static ManagementPackRelationship @Microsoft_SystemCenter_HealthServiceWatcherMonitorsHealthService {
                 get {
@@ -410,7 +410,7 @@ namespace System.ServiceManager.Facade.EnterpriseManagementClasses {
             }
             public static ManagementPackRelationship @System_ConfigItemHasFileAttachment {
                 get {
-                    return global::System.ServiceManager.Facade.ManagementPacks.ManagementPackFactory.@System_Library.GetRelationship("System.ConfigItemHasFileAttachment");
+                    return global::System.ServiceManager.Facade.ManagementPacks.ManagementPackFactory.@System_SupportingItem_Library.GetRelationship("System.ConfigItemHasFileAttachment");
                 }
             }
             public static ManagementPackRelationship @System_ConfigItemContainsConfigItem {
@@ -544,7 +544,7 @@ namespace System.ServiceManager.Facade.EnterpriseManagementClasses {
         public static class @Relationships {
             /// <summary>
             /// This is resolved from the Microsoft_SystemCenter_Library entry, unlike the
-            /// System_Library ones below it.
+            /// System_Library and System_SupportingItem_Library ones below it.
             /// </summary>
             public static ManagementPackRelationship @Microsoft_SystemCenter_HealthServiceWatchersGroupHostsHealthServiceWatcher {
                 get {
@@ -553,7 +553,7 @@ namespace System.ServiceManager.Facade.EnterpriseManagementClasses {
             }
             public static ManagementPackRelationship @System_ConfigItemHasFileAttachment {
                 get {
-                    return global::System.ServiceManager.Facade.ManagementPacks.ManagementPackFactory.@System_Library.GetRelationship("System.ConfigItemHasFileAttachment");
+                    return global::System.ServiceManager.Facade.ManagementPacks.ManagementPackFactory.@System_SupportingItem_Library.GetRelationship("System.ConfigItemHasFileAttachment");
                 }
             }
             public static ManagementPackRelationship @System_ConfigItemContainsConfigItem {
@@ -683,7 +683,7 @@ namespace System.ServiceManager.Facade.EnterpriseManagementClasses {
             }
             public static ManagementPackRelationship @System_ConfigItemHasFileAttachment {
                 get {
-                    return global::System.ServiceManager.Facade.ManagementPacks.ManagementPackFactory.@System_Library.GetRelationship("System.ConfigItemHasFileAttachment");
+                    return global::System.ServiceManager.Facade.ManagementPacks.ManagementPackFactory.@System_SupportingItem_Library.GetRelationship("System.ConfigItemHasFileAttachment");
                 }
             }
             public static ManagementPackRelationship @System_ConfigItemContainsConfigItem {

@@ -129,9 +129,9 @@ namespace System.ServiceManager.Facade.EnterpriseManagementClasses
 			}
 		
     	/// <summary>
-    	/// Relationships are looked up by name in System_Library on every read. The first six are
-    	/// the ones specific to configuration items, and the rest are the standard set found in the
-    	/// other classes.
+    	/// Relationships are looked up by name, mostly in System_Library, on every read. The first
+    	/// six are the ones specific to configuration items, and the rest are the standard set found
+    	/// in the other classes.
     	/// </summary>
     	public static class Relationships
         {
@@ -140,7 +140,7 @@ namespace System.ServiceManager.Facade.EnterpriseManagementClasses
                 get
                 {
                     // The name must match the library's relationship name exactly.
-                    return ManagementPacks.ManagementPackFactory.System_Library.GetRelationship(
+                    return ManagementPacks.ManagementPackFactory.System_SupportingItem_Library.GetRelationship(
                     "System.ConfigItemHasFileAttachment");
                 }
             }

@@ -134,7 +134,7 @@ namespace System.ServiceManager.Facade.EnterpriseManagementClasses
                 get
                 {
                     // Read from this class's own management pack, unlike the rest, which come from
-                    // the shared system library.
+                    // the shared system libraries.
                     return ManagementPack.GetRelationship("Microsoft.SystemCenter.ConfigurationManager.ConfigItemRefersConfigItem");
                 }
             }
@@ -145,7 +145,7 @@ namespace System.ServiceManager.Facade.EnterpriseManagementClasses
                 {
                     // The System_* relationships here are the same lookups repeated verbatim in
                     // the other three classes. A change to one should be mirrored in all of them.
-                    return System.ServiceManager.Facade.ManagementPacks.ManagementPackFactory.System_Library.GetRelationship("System.ConfigItemHasFileAttachment");
+                    return System.ServiceManager.Facade.ManagementPacks.ManagementPackFactory.System_SupportingItem_Library.GetRelationship("System.ConfigItemHasFileAttachment");
                 }
             }
 

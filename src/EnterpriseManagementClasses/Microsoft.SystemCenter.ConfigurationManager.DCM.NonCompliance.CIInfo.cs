@@ -149,7 +149,7 @@ namespace System.ServiceManager.Facade.EnterpriseManagementClasses
                 get
                 {
                     // The only relationship taken from this class's own pack; the rest come from
-                    // the shared system library.
+                    // the shared system libraries.
                     return ManagementPack.GetRelationship("Microsoft.SystemCenter.ConfigurationManager.NonComplianceRefersComputer");
                 }
             }
@@ -158,9 +158,9 @@ namespace System.ServiceManager.Facade.EnterpriseManagementClasses
             {
                 get
                 {
-                    // The same system library lookups appear verbatim in all four classes and
+                    // The same System_* pack lookups appear verbatim in all four classes and
                     // should change together.
-                    return System.ServiceManager.Facade.ManagementPacks.ManagementPackFactory.System_Library.GetRelationship("System.ConfigItemHasFileAttachment");
+                    return System.ServiceManager.Facade.ManagementPacks.ManagementPackFactory.System_SupportingItem_Library.GetRelationship("System.ConfigItemHasFileAttachment");
                 }
             }
 

@@ -214,9 +214,9 @@ namespace System.ServiceManager.Facade.EnterpriseManagementClasses
             {
                 get
                 {
-                    // Same system library lookups as in the other three classes. Keep them aligned
+                    // Same System_* pack lookups as in the other three classes. Keep them aligned
                     // when editing.
-                    return System.ServiceManager.Facade.ManagementPacks.ManagementPackFactory.System_Library.GetRelationship("System.ConfigItemHasFileAttachment");
+                    return System.ServiceManager.Facade.ManagementPacks.ManagementPackFactory.System_SupportingItem_Library.GetRelationship("System.ConfigItemHasFileAttachment");
                 }
             }
 

@@ -187,9 +187,9 @@ namespace System.ServiceManager.Facade.EnterpriseManagementClasses
             {
                 get
                 {
-                    // Identical system library lookups appear in all four classes and should
+                    // Identical System_* pack lookups appear in all four classes and should
                     // change together.
-                    return System.ServiceManager.Facade.ManagementPacks.ManagementPackFactory.System_Library.GetRelationship("System.ConfigItemHasFileAttachment");
+                    return System.ServiceManager.Facade.ManagementPacks.ManagementPackFactory.System_SupportingItem_Library.GetRelationship("System.ConfigItemHasFileAttachment");
                 }
             }
 

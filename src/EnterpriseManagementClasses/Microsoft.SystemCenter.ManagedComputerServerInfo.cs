@@ -83,25 +83,24 @@ namespace System.ServiceManager.Facade.EnterpriseManagementClasses
 				}
 			}
 			/// <summary>
-			/// This SystemCenter-named relationship is looked up in the Windows library pack, not
-			/// in a SystemCenter pack. Keep the name and the pack together when editing.
+			/// Read from the Microsoft.SystemCenter library, which holds it.
 			/// </summary>
 			public static Microsoft.EnterpriseManagement.Configuration.ManagementPackRelationship Microsoft_SystemCenter_ComputerHostsOpsMgrDBWatcher
 			{
 				get
 				{
-					return System.ServiceManager.Facade.ManagementPacks.ManagementPackFactory.Microsoft_Windows_Library.GetRelationship("Microsoft.SystemCenter.ComputerHostsOpsMgrDBWatcher");
+					return System.ServiceManager.Facade.ManagementPacks.ManagementPackFactory.Microsoft_SystemCenter_Library.GetRelationship("Microsoft.SystemCenter.ComputerHostsOpsMgrDBWatcher");
 				}
 			}
 			public static Microsoft.EnterpriseManagement.Configuration.ManagementPackRelationship Microsoft_SystemCenter_WindowsComputerHostsSystemCenterLicense
 			{
 				get
 				{
-					return System.ServiceManager.Facade.ManagementPacks.ManagementPackFactory.Microsoft_Windows_Library.GetRelationship("Microsoft.SystemCenter.WindowsComputerHostsSystemCenterLicense");
+					return System.ServiceManager.Facade.ManagementPacks.ManagementPackFactory.Microsoft_SystemCenter_Library.GetRelationship("Microsoft.SystemCenter.WindowsComputerHostsSystemCenterLicense");
 				}
 			}
 			/// <summary>
-			/// From here on, the lookups go to the System library pack rather than the Windows
+			/// From here on, the lookups go mostly to the System library pack rather than the Windows
 			/// library pack.
 			/// </summary>
 			public static Microsoft.EnterpriseManagement.Configuration.ManagementPackRelationship System_ComputerPrimaryUser
@@ -115,21 +114,21 @@ namespace System.ServiceManager.Facade.EnterpriseManagementClasses
 			{
 				get
 				{
-					return System.ServiceManager.Facade.ManagementPacks.ManagementPackFactory.System_Library.GetRelationship("System.DeviceHasSoftwareItemInstalled");
+					return System.ServiceManager.Facade.ManagementPacks.ManagementPackFactory.System_Software_Library.GetRelationship("System.DeviceHasSoftwareItemInstalled");
 				}
 			}
 			public static Microsoft.EnterpriseManagement.Configuration.ManagementPackRelationship System_DeviceHasSoftwareUpdateInstalled
 			{
 				get
 				{
-					return System.ServiceManager.Facade.ManagementPacks.ManagementPackFactory.System_Library.GetRelationship("System.DeviceHasSoftwareUpdateInstalled");
+					return System.ServiceManager.Facade.ManagementPacks.ManagementPackFactory.System_Software_Library.GetRelationship("System.DeviceHasSoftwareUpdateInstalled");
 				}
 			}
 			public static Microsoft.EnterpriseManagement.Configuration.ManagementPackRelationship System_ConfigItemHasFileAttachment
 			{
 				get
 				{
-					return System.ServiceManager.Facade.ManagementPacks.ManagementPackFactory.System_Library.GetRelationship("System.ConfigItemHasFileAttachment");
+					return System.ServiceManager.Facade.ManagementPacks.ManagementPackFactory.System_SupportingItem_Library.GetRelationship("System.ConfigItemHasFileAttachment");
 				}
 			}
 			public static Microsoft.EnterpriseManagement.Configuration.ManagementPackRelationship System_ConfigItemContainsConfigItem

@@ -125,8 +125,8 @@ namespace System.ServiceManager.Facade.EnterpriseManagementClasses
 				}
 			}
 			/// <summary>
-			/// From here on, the relationships come from the System library pack; the list from
-			/// ConfigItemHasFileAttachment to WatchedBy matches the managed-server class.
+			/// From here on, the relationships come mostly from the System library pack; the list
+			/// from ConfigItemHasFileAttachment to WatchedBy matches the managed-server class.
 			/// </summary>
 			public static Microsoft.EnterpriseManagement.Configuration.ManagementPackRelationship System_ServiceImpactsUser
 			{
@@ -139,7 +139,7 @@ namespace System.ServiceManager.Facade.EnterpriseManagementClasses
 			{
 				get
 				{
-					return System.ServiceManager.Facade.ManagementPacks.ManagementPackFactory.System_Library.GetRelationship("System.ConfigItemHasFileAttachment");
+					return System.ServiceManager.Facade.ManagementPacks.ManagementPackFactory.System_SupportingItem_Library.GetRelationship("System.ConfigItemHasFileAttachment");
 				}
 			}
 			public static Microsoft.EnterpriseManagement.Configuration.ManagementPackRelationship System_ConfigItemContainsConfigItem

@@ -595,7 +595,7 @@ namespace System.ServiceManager.Facade.EnterpriseManagementClasses
             {
                 get
                 {
-                    return ManagementPackFactory.System_WorkItem_Library.GetRelationship("System.WorkItemContainsActivity");
+                    return ManagementPackFactory.System_WorkItem_Activity_Library.GetRelationship("System.WorkItemContainsActivity");
                 }
             }
             

@@ -439,7 +439,7 @@ namespace System.ServiceManager.Facade.EnterpriseManagementClasses
         {
             /// <summary>
             /// The only relationship here taken from the incident library; the rest come from the
-            /// work item library or the System library.
+            /// work item library, the activity library or the System library.
             /// </summary>
             public static ManagementPackRelationship System_WorkItem_IncidentPrimaryOwner
             {
@@ -610,7 +610,7 @@ namespace System.ServiceManager.Facade.EnterpriseManagementClasses
             {
                 get
                 {
-                    return ManagementPackFactory.System_WorkItem_Library.GetRelationship("System.WorkItemContainsActivity");
+                    return ManagementPackFactory.System_WorkItem_Activity_Library.GetRelationship("System.WorkItemContainsActivity");
                 }
             }
             

@@ -130,8 +130,8 @@ namespace System.ServiceManager.Facade.EnterpriseManagementClasses
 			}
 		}
 		/// <summary>
-		/// Relationship types are read from System_Library by name on every access and are
-		/// identical across the classes in this folder.
+		/// Relationship types are read by name from the pack that holds each one (mostly
+		/// System_Library) on every access and are identical across the classes in this folder.
 		/// </summary>
 		public static class Relationships
 		{
@@ -139,7 +139,7 @@ namespace System.ServiceManager.Facade.EnterpriseManagementClasses
 			{
 				get
 				{
-					return System.ServiceManager.Facade.ManagementPacks.ManagementPackFactory.System_Library.GetRelationship("System.ConfigItemHasFileAttachment");
+					return System.ServiceManager.Facade.ManagementPacks.ManagementPackFactory.System_SupportingItem_Library.GetRelationship("System.ConfigItemHasFileAttachment");
 				}
 			}
 			public static Microsoft.EnterpriseManagement.Configuration.ManagementPackRelationship System_ConfigItemContainsConfigItem

@@ -146,7 +146,8 @@ namespace System.ServiceManager.Facade.EnterpriseManagementClasses
 			}
 		}
 		/// <summary>
-		/// The usual twelve System_Library relationships, resolved by name on each read.
+		/// The usual twelve System relationships, mostly from System_Library, resolved by name on
+		/// each read.
 		/// </summary>
 		public static class Relationships
 		{
@@ -154,7 +155,7 @@ namespace System.ServiceManager.Facade.EnterpriseManagementClasses
 			{
 				get
 				{
-					return System.ServiceManager.Facade.ManagementPacks.ManagementPackFactory.System_Library.GetRelationship("System.ConfigItemHasFileAttachment");
+					return System.ServiceManager.Facade.ManagementPacks.ManagementPackFactory.System_SupportingItem_Library.GetRelationship("System.ConfigItemHasFileAttachment");
 				}
 			}
 			public static Microsoft.EnterpriseManagement.Configuration.ManagementPackRelationship System_ConfigItemContainsConfigItem

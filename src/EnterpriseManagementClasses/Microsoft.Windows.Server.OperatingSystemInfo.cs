@@ -202,9 +202,9 @@ namespace System.ServiceManager.Facade.EnterpriseManagementClasses
 			}
 		}
 		/// <summary>
-		/// Relationship types come from System_Library and are fetched again on each read rather
-		/// than cached. The same twelve names appear in every class here, so they are not specific
-		/// to this class.
+		/// Relationship types come mostly from System_Library and are fetched again on each read
+		/// rather than cached. The same twelve names appear in every class here, so they are not
+		/// specific to this class.
 		/// </summary>
 		public static class Relationships
 		{
@@ -212,7 +212,7 @@ namespace System.ServiceManager.Facade.EnterpriseManagementClasses
 			{
 				get
 				{
-					return System.ServiceManager.Facade.ManagementPacks.ManagementPackFactory.System_Library.GetRelationship("System.ConfigItemHasFileAttachment");
+					return System.ServiceManager.Facade.ManagementPacks.ManagementPackFactory.System_SupportingItem_Library.GetRelationship("System.ConfigItemHasFileAttachment");
 				}
 			}
 			public static Microsoft.EnterpriseManagement.Configuration.ManagementPackRelationship System_ConfigItemContainsConfigItem

@@ -120,8 +120,8 @@ namespace System.ServiceManager.Facade.EnterpriseManagementClasses
 			}
 		}
 		/// <summary>
-		/// Same twelve System_Library relationship names as the sibling classes, each looked up
-		/// again per read.
+		/// Same twelve System relationship names as the sibling classes, mostly from System_Library,
+		/// each looked up again per read.
 		/// </summary>
 		public static class Relationships
 		{
@@ -129,7 +129,7 @@ namespace System.ServiceManager.Facade.EnterpriseManagementClasses
 			{
 				get
 				{
-					return System.ServiceManager.Facade.ManagementPacks.ManagementPackFactory.System_Library.GetRelationship("System.ConfigItemHasFileAttachment");
+					return System.ServiceManager.Facade.ManagementPacks.ManagementPackFactory.System_SupportingItem_Library.GetRelationship("System.ConfigItemHasFileAttachment");
 				}
 			}
 			public static Microsoft.EnterpriseManagement.Configuration.ManagementPackRelationship System_ConfigItemContainsConfigItem

@@ -64,7 +64,7 @@ namespace System.ServiceManager.Facade.EnterpriseManagementClasses
         /// <summary>
         /// The list runs from the most specific relationships to the most general: user
         /// relationships first, then configuration item ones, then those every entity shares. Each
-        /// is resolved by name from the System library when read.
+        /// is resolved by name from the pack that holds it (mostly System_Library) when read.
         /// </summary>
         public static class Relationships
         {
@@ -76,7 +76,7 @@ namespace System.ServiceManager.Facade.EnterpriseManagementClasses
             {
                 get
                 {
-                    return ManagementPackFactory.System_Library.GetRelationship("System.UserHasPreference");
+                    return ManagementPackFactory.System_SupportingItem_Library.GetRelationship("System.UserHasPreference");
                 }
             }
 
@@ -96,7 +96,7 @@ namespace System.ServiceManager.Facade.EnterpriseManagementClasses
             {
                 get
                 {
-                    return ManagementPackFactory.System_Library.GetRelationship("System.ConfigItemHasFileAttachment");
+                    return ManagementPackFactory.System_SupportingItem_Library.GetRelationship("System.ConfigItemHasFileAttachment");
                 }
             }
 

@@ -227,7 +227,7 @@ namespace System.ServiceManager.Facade.EnterpriseManagementClasses
         }
         /// <summary>
         /// Relationships resolved by name. The first four come from Microsoft_SystemCenter_Library
-        /// and the rest from System_Library. Each get does a fresh GetRelationship call.
+        /// and the rest mostly from System_Library. Each get does a fresh GetRelationship call.
         /// </summary>
         public static class Relationships
         {
@@ -267,7 +267,7 @@ namespace System.ServiceManager.Facade.EnterpriseManagementClasses
             {
                 get
                 {
-                    return System.ServiceManager.Facade.ManagementPacks.ManagementPackFactory.System_Library.GetRelationship("System.ConfigItemHasFileAttachment");
+                    return System.ServiceManager.Facade.ManagementPacks.ManagementPackFactory.System_SupportingItem_Library.GetRelationship("System.ConfigItemHasFileAttachment");
                 }
             }
             public static ManagementPackRelationship System_ConfigItemContainsConfigItem

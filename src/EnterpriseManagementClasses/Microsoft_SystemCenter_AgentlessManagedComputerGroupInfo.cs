@@ -79,7 +79,7 @@ namespace System.ServiceManager.Facade.EnterpriseManagementClasses
             }
         }
         /// <summary>
-        /// Only the first entry comes from Microsoft_SystemCenter_Library. The rest are
+        /// Only the first entry comes from Microsoft_SystemCenter_Library. The rest are mostly
         /// System_Library relationships, resolved by name on each read.
         /// </summary>
         public static class Relationships
@@ -95,7 +95,7 @@ namespace System.ServiceManager.Facade.EnterpriseManagementClasses
             {
                 get
                 {
-                    return System.ServiceManager.Facade.ManagementPacks.ManagementPackFactory.System_Library.GetRelationship("System.ConfigItemHasFileAttachment");
+                    return System.ServiceManager.Facade.ManagementPacks.ManagementPackFactory.System_SupportingItem_Library.GetRelationship("System.ConfigItemHasFileAttachment");
                 }
             }
             public static ManagementPackRelationship System_ConfigItemContainsConfigItem

@@ -166,8 +166,9 @@ namespace System.ServiceManager.Facade.EnterpriseManagementClasses
 		}
 
         /// <summary>
-        /// Each property fetches the relationship by name from System_Library on every access, with
-        /// no caching. A renamed or missing relationship shows up only when the property is read.
+        /// Each property fetches the relationship by name from the pack that holds it (mostly
+        /// System_Library) on every access, with no caching. A renamed or missing relationship
+        /// shows up only when the property is read.
         /// </summary>
         public static class Relationships
         {
@@ -175,7 +176,7 @@ namespace System.ServiceManager.Facade.EnterpriseManagementClasses
             {
                 get
                 {
-                    return ManagementPackFactory.System_Library.GetRelationship("System.ConfigItemHasFileAttachment");
+                    return ManagementPackFactory.System_SupportingItem_Library.GetRelationship("System.ConfigItemHasFileAttachment");
                 }
             }
 
@@ -228,8 +229,8 @@ namespace System.ServiceManager.Facade.EnterpriseManagementClasses
             }
 
             /// <summary>
-            /// The generic System.* relationships below are fetched from the same library as the
-            /// config-item ones above.
+            /// The generic System.* relationships below are fetched from System_Library, like most
+            /// of the config-item ones above.
             /// </summary>
             public static ManagementPackRelationship System_Containment
             {

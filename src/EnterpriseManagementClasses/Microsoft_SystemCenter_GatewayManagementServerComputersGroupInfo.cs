@@ -42,13 +42,13 @@ namespace System.ServiceManager.Facade.EnterpriseManagementClasses
         {
             /// <summary>
             /// The only relationship specific to this group type; the rest come from the System
-            /// library.
+            /// libraries.
             /// </summary>
             public static ManagementPackRelationship Microsoft_SystemCenter_ComputerGroupContainsComputer {
                 get { return ManagementPackFactory.Microsoft_SystemCenter_Library.GetRelationship("Microsoft.SystemCenter.ComputerGroupContainsComputer"); }
             }
             public static ManagementPackRelationship System_ConfigItemHasFileAttachment {
-                get { return ManagementPackFactory.System_Library.GetRelationship("System.ConfigItemHasFileAttachment"); }
+                get { return ManagementPackFactory.System_SupportingItem_Library.GetRelationship("System.ConfigItemHasFileAttachment"); }
             }
             public static ManagementPackRelationship System_ConfigItemContainsConfigItem {
                 get { return ManagementPackFactory.System_Library.GetRelationship("System.ConfigItemContainsConfigItem"); }

@@ -48,7 +48,7 @@ namespace System.ServiceManager.Facade.EnterpriseManagementClasses
         {
             /// <summary>
             /// Relationships from the Microsoft.SystemCenter library come first; the ones that
-            /// follow are resolved through the System library, and the name string must match the
+            /// follow are resolved through the System libraries, and the name string must match the
             /// library that defines it.
             /// </summary>
             public static ManagementPackRelationship Microsoft_SystemCenter_ManagementServerHostsAgentManager {
@@ -67,7 +67,7 @@ namespace System.ServiceManager.Facade.EnterpriseManagementClasses
                 get { return ManagementPackFactory.Microsoft_SystemCenter_Library.GetRelationship("Microsoft.SystemCenter.HealthServiceShouldManageEntity"); }
             }
             public static ManagementPackRelationship System_ConfigItemHasFileAttachment {
-                get { return ManagementPackFactory.System_Library.GetRelationship("System.ConfigItemHasFileAttachment"); }
+                get { return ManagementPackFactory.System_SupportingItem_Library.GetRelationship("System.ConfigItemHasFileAttachment"); }
             }
             public static ManagementPackRelationship System_ConfigItemContainsConfigItem {
                 get { return ManagementPackFactory.System_Library.GetRelationship("System.ConfigItemContainsConfigItem"); }

@@ -47,7 +47,7 @@ namespace System.ServiceManager.Facade.EnterpriseManagementClasses
                 get { return ManagementPackFactory.Microsoft_SystemCenter_Library.GetRelationship("Microsoft.SystemCenter.HealthServiceWatchersGroupHostsHealthServiceWatcher"); }
             }
             public static ManagementPackRelationship System_ConfigItemHasFileAttachment {
-                get { return ManagementPackFactory.System_Library.GetRelationship("System.ConfigItemHasFileAttachment"); }
+                get { return ManagementPackFactory.System_SupportingItem_Library.GetRelationship("System.ConfigItemHasFileAttachment"); }
             }
             public static ManagementPackRelationship System_ConfigItemContainsConfigItem {
                 get { return ManagementPackFactory.System_Library.GetRelationship("System.ConfigItemContainsConfigItem"); }

@@ -86,14 +86,14 @@ namespace System.ServiceManager.Facade.EnterpriseManagementClasses
                 Microsoft_SystemCenter_ManagedComputerClientHealthServiceWatcherGroupInfo.ManagementPack.GetRelationship("Microsoft.SystemCenter.ManagedComputerClientHealthServiceWatcherGroupContainsHealthServiceWatcher");
 
             /// <summary>
-            /// The remaining relationships come from System_Library by name. A name that is not
-            /// found fails only when the getter runs.
+            /// The remaining relationships come mostly from System_Library by name. A name that is
+            /// not found fails only when the getter runs.
             /// </summary>
             public static ManagementPackRelationship System_ConfigItemHasFileAttachment
             {
                 get
                 {
-                    return ManagementPackFactory.System_Library.GetRelationship("System.ConfigItemHasFileAttachment");
+                    return ManagementPackFactory.System_SupportingItem_Library.GetRelationship("System.ConfigItemHasFileAttachment");
                 }
             }
 

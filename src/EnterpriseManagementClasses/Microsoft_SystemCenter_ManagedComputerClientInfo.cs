@@ -222,8 +222,8 @@ namespace System.ServiceManager.Facade.EnterpriseManagementClasses
             {
                 get
                 {
-                    // The entries from here through the license relationship resolve against the
-                    // Microsoft_Windows_Library pack.
+                    // The entries from here through the software installation relationship resolve
+                    // against the Microsoft_Windows_Library pack.
                     return ManagementPackFactory.Microsoft_Windows_Library.GetRelationship("Microsoft.Windows.ComputerHostsComputerRole");
                 }
             }
@@ -264,9 +264,8 @@ namespace System.ServiceManager.Facade.EnterpriseManagementClasses
             {
                 get
                 {
-                    // The name starts with Microsoft.SystemCenter, yet it is resolved against the
-                    // Windows library, as in the sibling descriptor.
-                    return ManagementPackFactory.Microsoft_Windows_Library.GetRelationship("Microsoft.SystemCenter.ComputerHostsOpsMgrDBWatcher");
+                    // Read from the Microsoft.SystemCenter library, which holds it.
+                    return ManagementPackFactory.Microsoft_SystemCenter_Library.GetRelationship("Microsoft.SystemCenter.ComputerHostsOpsMgrDBWatcher");
                 }
             }
 
@@ -274,7 +273,7 @@ namespace System.ServiceManager.Facade.EnterpriseManagementClasses
             {
                 get
                 {
-                    return ManagementPackFactory.Microsoft_Windows_Library.GetRelationship("Microsoft.SystemCenter.WindowsComputerHostsSystemCenterLicense");
+                    return ManagementPackFactory.Microsoft_SystemCenter_Library.GetRelationship("Microsoft.SystemCenter.WindowsComputerHostsSystemCenterLicense");
                 }
             }
 
@@ -282,7 +281,7 @@ namespace System.ServiceManager.Facade.EnterpriseManagementClasses
             {
                 get
                 {
-                    // The remaining entries resolve against the System_Library pack.
+                    // The remaining entries resolve mostly against the System_Library pack.
                     return ManagementPackFactory.System_Library.GetRelationship("System.ComputerPrimaryUser");
                 }
             }
@@ -291,7 +290,7 @@ namespace System.ServiceManager.Facade.EnterpriseManagementClasses
             {
                 get
                 {
-                    return ManagementPackFactory.System_Library.GetRelationship("System.DeviceHasSoftwareItemInstalled");
+                    return ManagementPackFactory.System_Software_Library.GetRelationship("System.DeviceHasSoftwareItemInstalled");
                 }
             }
 
@@ -299,7 +298,7 @@ namespace System.ServiceManager.Facade.EnterpriseManagementClasses
             {
                 get
                 {
-                    return ManagementPackFactory.System_Library.GetRelationship("System.DeviceHasSoftwareUpdateInstalled");
+                    return ManagementPackFactory.System_Software_Library.GetRelationship("System.DeviceHasSoftwareUpdateInstalled");
                 }
             }
 
@@ -307,7 +306,7 @@ namespace System.ServiceManager.Facade.EnterpriseManagementClasses
             {
                 get
                 {
-                    return ManagementPackFactory.System_Library.GetRelationship("System.ConfigItemHasFileAttachment");
+                    return ManagementPackFactory.System_SupportingItem_Library.GetRelationship("System.ConfigItemHasFileAttachment");
                 }
             }
 

@@ -226,8 +226,9 @@ namespace System.ServiceManager.Facade.EnterpriseManagementClasses
             {
                 get
                 {
-                    // This lookup and the six that follow resolve against the
-                    // Microsoft_Windows_Library pack. The later ones use System_Library instead.
+                    // This lookup and the four that follow resolve against the
+                    // Microsoft_Windows_Library pack. The later ones use the SystemCenter and System
+                    // libraries instead.
                     return ManagementPackFactory.Microsoft_Windows_Library.GetRelationship("Microsoft.Windows.ComputerHostsComputerRole");
                 }
             }
@@ -268,9 +269,8 @@ namespace System.ServiceManager.Facade.EnterpriseManagementClasses
             {
                 get
                 {
-                    // The name starts with Microsoft.SystemCenter, yet it is resolved against the
-                    // Windows library, unlike the System_ names below.
-                    return ManagementPackFactory.Microsoft_Windows_Library.GetRelationship("Microsoft.SystemCenter.ComputerHostsOpsMgrDBWatcher");
+                    // Read from the Microsoft.SystemCenter library, which holds it.
+                    return ManagementPackFactory.Microsoft_SystemCenter_Library.GetRelationship("Microsoft.SystemCenter.ComputerHostsOpsMgrDBWatcher");
                 }
             }
 
@@ -278,7 +278,7 @@ namespace System.ServiceManager.Facade.EnterpriseManagementClasses
             {
                 get
                 {
-                    return ManagementPackFactory.Microsoft_Windows_Library.GetRelationship("Microsoft.SystemCenter.WindowsComputerHostsSystemCenterLicense");
+                    return ManagementPackFactory.Microsoft_SystemCenter_Library.GetRelationship("Microsoft.SystemCenter.WindowsComputerHostsSystemCenterLicense");
                 }
             }
 
@@ -286,7 +286,7 @@ namespace System.ServiceManager.Facade.EnterpriseManagementClasses
             {
                 get
                 {
-                    // From here on, the relationships come from the System_Library pack.
+                    // From here on, the relationships come mostly from the System_Library pack.
                     return ManagementPackFactory.System_Library.GetRelationship("System.ComputerPrimaryUser");
                 }
             }
@@ -295,7 +295,7 @@ namespace System.ServiceManager.Facade.EnterpriseManagementClasses
             {
                 get
                 {
-                    return ManagementPackFactory.System_Library.GetRelationship("System.DeviceHasSoftwareItemInstalled");
+                    return ManagementPackFactory.System_Software_Library.GetRelationship("System.DeviceHasSoftwareItemInstalled");
                 }
             }
 
@@ -303,7 +303,7 @@ namespace System.ServiceManager.Facade.EnterpriseManagementClasses
             {
                 get
                 {
-                    return ManagementPackFactory.System_Library.GetRelationship("System.DeviceHasSoftwareUpdateInstalled");
+                    return ManagementPackFactory.System_Software_Library.GetRelationship("System.DeviceHasSoftwareUpdateInstalled");
                 }
             }
 
@@ -311,7 +311,7 @@ namespace System.ServiceManager.Facade.EnterpriseManagementClasses
             {
                 get
                 {
-                    return ManagementPackFactory.System_Library.GetRelationship("System.ConfigItemHasFileAttachment");
+                    return ManagementPackFactory.System_SupportingItem_Library.GetRelationship("System.ConfigItemHasFileAttachment");
                 }
             }
 

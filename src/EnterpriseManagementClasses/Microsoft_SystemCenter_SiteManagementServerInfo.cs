@@ -440,10 +440,10 @@ namespace System.ServiceManager.Facade.EnterpriseManagementClasses
             {
                 get
                 {
-                    // The System.* relationships are looked up in System_Library rather than
-                    // Microsoft_SystemCenter_Library; the pack chosen must be the one that defines
-                    // the name.
-                    return ManagementPackFactory.System_Library.GetRelationship("System.ConfigItemHasFileAttachment");
+                    // The System.* relationships are looked up in System_SupportingItem_Library or
+                    // System_Library rather than Microsoft_SystemCenter_Library; the pack chosen
+                    // must be the one that defines the name.
+                    return ManagementPackFactory.System_SupportingItem_Library.GetRelationship("System.ConfigItemHasFileAttachment");
                 }
             }
             

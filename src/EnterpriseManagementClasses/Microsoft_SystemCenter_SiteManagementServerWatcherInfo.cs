@@ -143,9 +143,9 @@ namespace System.ServiceManager.Facade.EnterpriseManagementClasses
             {
                 get
                 {
-                    // System.* relationship names are resolved against System_Library on each
-                    // access.
-                    return ManagementPackFactory.System_Library.GetRelationship("System.ConfigItemHasFileAttachment");
+                    // System.* relationship names are resolved against System_SupportingItem_Library
+                    // or System_Library on each access.
+                    return ManagementPackFactory.System_SupportingItem_Library.GetRelationship("System.ConfigItemHasFileAttachment");
                 }
             }
             

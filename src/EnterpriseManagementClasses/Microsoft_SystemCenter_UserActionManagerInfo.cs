@@ -64,7 +64,7 @@ namespace System.ServiceManager.Facade.EnterpriseManagementClasses
         }
 
         /// <summary>
-        /// Relationships this class can take part in, looked up by name in the System library each
+        /// Relationships this class can take part in, looked up by name in the System libraries each
         /// time a property is read. A misspelled name is only caught at runtime.
         /// </summary>
         public static class Relationships
@@ -77,7 +77,7 @@ namespace System.ServiceManager.Facade.EnterpriseManagementClasses
             {
                 get
                 {
-                    return ManagementPackFactory.System_Library.GetRelationship("System.ConfigItemHasFileAttachment");
+                    return ManagementPackFactory.System_SupportingItem_Library.GetRelationship("System.ConfigItemHasFileAttachment");
                 }
             }
 

@@ -64,8 +64,8 @@ namespace System.ServiceManager.Facade.EnterpriseManagementClasses
         }
         /// <summary>
         /// Each getter queries its management pack on every access, with no caching. The Microsoft_
-        /// entries resolve through ManagementPackFactory.Microsoft_Windows_Library, the System_
-        /// entries through System_Library.
+        /// entries resolve through the Microsoft_Windows_Library or Microsoft_SystemCenter_Library
+        /// pack named by their prefix, the System_ entries mostly through System_Library.
         /// </summary>
         public static class Relationships
         {
@@ -78,12 +78,12 @@ namespace System.ServiceManager.Facade.EnterpriseManagementClasses
             public static ManagementPackRelationship Microsoft_Windows_ComputerHostsLogicalDevice { get { return ManagementPackFactory.Microsoft_Windows_Library.GetRelationship("Microsoft.Windows.ComputerHostsLogicalDevice"); } }
             public static ManagementPackRelationship Microsoft_Windows_ComputerHostsOperatingSystem { get { return ManagementPackFactory.Microsoft_Windows_Library.GetRelationship("Microsoft.Windows.ComputerHostsOperatingSystem"); } }
             public static ManagementPackRelationship Microsoft_Windows_ComputerHostsSoftwareInstallation { get { return ManagementPackFactory.Microsoft_Windows_Library.GetRelationship("Microsoft.Windows.ComputerHostsSoftwareInstallation"); } }
-            public static ManagementPackRelationship Microsoft_SystemCenter_ComputerHostsOpsMgrDBWatcher { get { return ManagementPackFactory.Microsoft_Windows_Library.GetRelationship("Microsoft.SystemCenter.ComputerHostsOpsMgrDBWatcher"); } }
-            public static ManagementPackRelationship Microsoft_SystemCenter_WindowsComputerHostsSystemCenterLicense { get { return ManagementPackFactory.Microsoft_Windows_Library.GetRelationship("Microsoft.SystemCenter.WindowsComputerHostsSystemCenterLicense"); } }
+            public static ManagementPackRelationship Microsoft_SystemCenter_ComputerHostsOpsMgrDBWatcher { get { return ManagementPackFactory.Microsoft_SystemCenter_Library.GetRelationship("Microsoft.SystemCenter.ComputerHostsOpsMgrDBWatcher"); } }
+            public static ManagementPackRelationship Microsoft_SystemCenter_WindowsComputerHostsSystemCenterLicense { get { return ManagementPackFactory.Microsoft_SystemCenter_Library.GetRelationship("Microsoft.SystemCenter.WindowsComputerHostsSystemCenterLicense"); } }
             public static ManagementPackRelationship System_ComputerPrimaryUser { get { return ManagementPackFactory.System_Library.GetRelationship("System.ComputerPrimaryUser"); } }
-            public static ManagementPackRelationship System_DeviceHasSoftwareItemInstalled { get { return ManagementPackFactory.System_Library.GetRelationship("System.DeviceHasSoftwareItemInstalled"); } }
-            public static ManagementPackRelationship System_DeviceHasSoftwareUpdateInstalled { get { return ManagementPackFactory.System_Library.GetRelationship("System.DeviceHasSoftwareUpdateInstalled"); } }
-            public static ManagementPackRelationship System_ConfigItemHasFileAttachment { get { return ManagementPackFactory.System_Library.GetRelationship("System.ConfigItemHasFileAttachment"); } }
+            public static ManagementPackRelationship System_DeviceHasSoftwareItemInstalled { get { return ManagementPackFactory.System_Software_Library.GetRelationship("System.DeviceHasSoftwareItemInstalled"); } }
+            public static ManagementPackRelationship System_DeviceHasSoftwareUpdateInstalled { get { return ManagementPackFactory.System_Software_Library.GetRelationship("System.DeviceHasSoftwareUpdateInstalled"); } }
+            public static ManagementPackRelationship System_ConfigItemHasFileAttachment { get { return ManagementPackFactory.System_SupportingItem_Library.GetRelationship("System.ConfigItemHasFileAttachment"); } }
             public static ManagementPackRelationship System_ConfigItemContainsConfigItem { get { return ManagementPackFactory.System_Library.GetRelationship("System.ConfigItemContainsConfigItem"); } }
             public static ManagementPackRelationship System_ConfigItemImpactsCustomers { get { return ManagementPackFactory.System_Library.GetRelationship("System.ConfigItemImpactsCustomers"); } }
             public static ManagementPackRelationship System_ConfigItemOwnedByUser { get { return ManagementPackFactory.System_Library.GetRelationship("System.ConfigItemOwnedByUser"); } }

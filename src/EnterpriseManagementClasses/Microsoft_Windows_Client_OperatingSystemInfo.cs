@@ -63,12 +63,12 @@ namespace System.ServiceManager.Facade.EnterpriseManagementClasses
             public static Guid WindowsDirectory { get { return Guid.Parse("58cb8748-e8ef-44d7-7355-7b3da7fd686b"); } }
         }
         /// <summary>
-        /// Only the generic System library relationships apply here; every access goes back to the
+        /// Only the generic System relationships apply here; every access goes back to the
         /// server.
         /// </summary>
         public static class Relationships
         {
-            public static ManagementPackRelationship System_ConfigItemHasFileAttachment { get { return ManagementPackFactory.System_Library.GetRelationship("System.ConfigItemHasFileAttachment"); } }
+            public static ManagementPackRelationship System_ConfigItemHasFileAttachment { get { return ManagementPackFactory.System_SupportingItem_Library.GetRelationship("System.ConfigItemHasFileAttachment"); } }
             public static ManagementPackRelationship System_ConfigItemContainsConfigItem { get { return ManagementPackFactory.System_Library.GetRelationship("System.ConfigItemContainsConfigItem"); } }
             public static ManagementPackRelationship System_ConfigItemImpactsCustomers { get { return ManagementPackFactory.System_Library.GetRelationship("System.ConfigItemImpactsCustomers"); } }
             public static ManagementPackRelationship System_ConfigItemOwnedByUser { get { return ManagementPackFactory.System_Library.GetRelationship("System.ConfigItemOwnedByUser"); } }

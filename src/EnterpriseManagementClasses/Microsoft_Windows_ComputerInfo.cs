@@ -59,8 +59,8 @@ namespace System.ServiceManager.Facade.EnterpriseManagementClasses
             public static Guid PrincipalName { get { return Guid.Parse("5c324096-d928-76db-e9e7-e629dcc261b1"); } }
         }
         /// <summary>
-        /// The Microsoft_ relationships resolve through this type's own ManagementPack property
-        /// rather than through ManagementPackFactory. That costs one pack lookup plus one
+        /// The Microsoft_Windows_ relationships resolve through this type's own ManagementPack
+        /// property rather than through ManagementPackFactory. That costs one pack lookup plus one
         /// relationship lookup per access.
         /// </summary>
         public static class Relationships
@@ -74,15 +74,15 @@ namespace System.ServiceManager.Facade.EnterpriseManagementClasses
             public static ManagementPackRelationship Microsoft_Windows_ComputerHostsLogicalDevice { get { return Microsoft_Windows_ComputerInfo.ManagementPack.GetRelationship("Microsoft.Windows.ComputerHostsLogicalDevice"); } }
             public static ManagementPackRelationship Microsoft_Windows_ComputerHostsOperatingSystem { get { return Microsoft_Windows_ComputerInfo.ManagementPack.GetRelationship("Microsoft.Windows.ComputerHostsOperatingSystem"); } }
             public static ManagementPackRelationship Microsoft_Windows_ComputerHostsSoftwareInstallation { get { return Microsoft_Windows_ComputerInfo.ManagementPack.GetRelationship("Microsoft.Windows.ComputerHostsSoftwareInstallation"); } }
-            public static ManagementPackRelationship Microsoft_SystemCenter_ComputerHostsOpsMgrDBWatcher { get { return Microsoft_Windows_ComputerInfo.ManagementPack.GetRelationship("Microsoft.SystemCenter.ComputerHostsOpsMgrDBWatcher"); } }
-            public static ManagementPackRelationship Microsoft_SystemCenter_WindowsComputerHostsSystemCenterLicense { get { return Microsoft_Windows_ComputerInfo.ManagementPack.GetRelationship("Microsoft.SystemCenter.WindowsComputerHostsSystemCenterLicense"); } }
+            public static ManagementPackRelationship Microsoft_SystemCenter_ComputerHostsOpsMgrDBWatcher { get { return ManagementPackFactory.Microsoft_SystemCenter_Library.GetRelationship("Microsoft.SystemCenter.ComputerHostsOpsMgrDBWatcher"); } }
+            public static ManagementPackRelationship Microsoft_SystemCenter_WindowsComputerHostsSystemCenterLicense { get { return ManagementPackFactory.Microsoft_SystemCenter_Library.GetRelationship("Microsoft.SystemCenter.WindowsComputerHostsSystemCenterLicense"); } }
             /// <summary>
-            /// System_ entries come from the shared System library, as in the other facades.
+            /// System_ entries come from the shared System libraries, as in the other facades.
             /// </summary>
             public static ManagementPackRelationship System_ComputerPrimaryUser { get { return ManagementPackFactory.System_Library.GetRelationship("System.ComputerPrimaryUser"); } }
-            public static ManagementPackRelationship System_DeviceHasSoftwareItemInstalled { get { return ManagementPackFactory.System_Library.GetRelationship("System.DeviceHasSoftwareItemInstalled"); } }
-            public static ManagementPackRelationship System_DeviceHasSoftwareUpdateInstalled { get { return ManagementPackFactory.System_Library.GetRelationship("System.DeviceHasSoftwareUpdateInstalled"); } }
-            public static ManagementPackRelationship System_ConfigItemHasFileAttachment { get { return ManagementPackFactory.System_Library.GetRelationship("System.ConfigItemHasFileAttachment"); } }
+            public static ManagementPackRelationship System_DeviceHasSoftwareItemInstalled { get { return ManagementPackFactory.System_Software_Library.GetRelationship("System.DeviceHasSoftwareItemInstalled"); } }
+            public static ManagementPackRelationship System_DeviceHasSoftwareUpdateInstalled { get { return ManagementPackFactory.System_Software_Library.GetRelationship("System.DeviceHasSoftwareUpdateInstalled"); } }
+            public static ManagementPackRelationship System_ConfigItemHasFileAttachment { get { return ManagementPackFactory.System_SupportingItem_Library.GetRelationship("System.ConfigItemHasFileAttachment"); } }
             public static ManagementPackRelationship System_ConfigItemContainsConfigItem { get { return ManagementPackFactory.System_Library.GetRelationship("System.ConfigItemContainsConfigItem"); } }
             public static ManagementPackRelationship System_ConfigItemImpactsCustomers { get { return ManagementPackFactory.System_Library.GetRelationship("System.ConfigItemImpactsCustomers"); } }
             public static ManagementPackRelationship System_ConfigItemOwnedByUser { get { return ManagementPackFactory.System_Library.GetRelationship("System.ConfigItemOwnedByUser"); } }
@@ -102,8 +102,8 @@ namespace System.ServiceManager.Facade.EnterpriseManagementClasses
         /// </summary>
         private static ManagementPackClass @class = SCSMServer.GetClass("ea99500d-8d52-fc52-b5a5-10dcd1e9d2bd");
         /// <summary>
-        /// Fetched on every access. The relationship getters above call it, so each of them makes
-        /// an extra server round trip.
+        /// Fetched on every access. The Microsoft_Windows_ relationship getters above call it, so
+        /// each of them makes an extra server round trip.
         /// </summary>
         public static ManagementPack ManagementPack { get { return SCSMServer.GetManagementPack("545131f0-58de-1914-3a82-4fcac9100a33"); } }
 

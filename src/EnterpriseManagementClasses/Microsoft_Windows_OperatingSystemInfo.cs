@@ -75,12 +75,12 @@ namespace System.ServiceManager.Facade.EnterpriseManagementClasses
 		}
 		#endregion
 		/// <summary>
-		/// Relationship types are fetched by name from the shared System library on every read. A
+		/// Relationship types are fetched by name from the shared System libraries on every read. A
 		/// misspelt name fails only at runtime, when the property is read.
 		/// </summary>
 		public static class Relationships
 		{
-			public static ManagementPackRelationship System_ConfigItemHasFileAttachment { get { return ManagementPackFactory.System_Library.GetRelationship("System.ConfigItemHasFileAttachment"); } }
+			public static ManagementPackRelationship System_ConfigItemHasFileAttachment { get { return ManagementPackFactory.System_SupportingItem_Library.GetRelationship("System.ConfigItemHasFileAttachment"); } }
 			public static ManagementPackRelationship System_ConfigItemContainsConfigItem { get { return ManagementPackFactory.System_Library.GetRelationship("System.ConfigItemContainsConfigItem"); } }
 			public static ManagementPackRelationship System_ConfigItemImpactsCustomers { get { return ManagementPackFactory.System_Library.GetRelationship("System.ConfigItemImpactsCustomers"); } }
 			public static ManagementPackRelationship System_ConfigItemOwnedByUser { get { return ManagementPackFactory.System_Library.GetRelationship("System.ConfigItemOwnedByUser"); } }

@@ -61,13 +61,13 @@ namespace System.ServiceManager.Facade.EnterpriseManagementClasses
 		}
 		
 		/// <summary>
-		/// Every getter resolves its relationship by name from System_Library on each read. A
-		/// misspelled name only fails at run time, when it is first read. Hold the result in a
+		/// Every getter resolves its relationship by name, mostly from System_Library, on each read.
+		/// A misspelled name only fails at run time, when it is first read. Hold the result in a
 		/// local if it is used in a loop.
 		/// </summary>
 		public static class Relationships
 		{
-			public static Microsoft.EnterpriseManagement.Configuration.ManagementPackRelationship System_ConfigItemHasFileAttachment { get { return ManagementPackFactory.System_Library.GetRelationship("System.ConfigItemHasFileAttachment"); } }
+			public static Microsoft.EnterpriseManagement.Configuration.ManagementPackRelationship System_ConfigItemHasFileAttachment { get { return ManagementPackFactory.System_SupportingItem_Library.GetRelationship("System.ConfigItemHasFileAttachment"); } }
 			public static Microsoft.EnterpriseManagement.Configuration.ManagementPackRelationship System_ConfigItemContainsConfigItem { get { return ManagementPackFactory.System_Library.GetRelationship("System.ConfigItemContainsConfigItem"); } }
 			public static Microsoft.EnterpriseManagement.Configuration.ManagementPackRelationship System_ConfigItemImpactsCustomers { get { return ManagementPackFactory.System_Library.GetRelationship("System.ConfigItemImpactsCustomers"); } }
 			public static Microsoft.EnterpriseManagement.Configuration.ManagementPackRelationship System_ConfigItemOwnedByUser { get { return ManagementPackFactory.System_Library.GetRelationship("System.ConfigItemOwnedByUser"); } }

@@ -66,9 +66,10 @@ namespace System.ServiceManager.Facade.EnterpriseManagementClasses
 		}
 		#endregion
 		/// <summary>
-		/// The Microsoft.Windows.* and Microsoft.SystemCenter.* names are fetched from the Windows
-		/// library, and the System.* names from the System library. A name taken from the wrong
-		/// library is not found there at runtime.
+		/// The Microsoft.Windows.* names are fetched from the Windows library, the
+		/// Microsoft.SystemCenter.* names from the SystemCenter library, and the System.* names
+		/// from the System libraries. A name taken from the wrong library is not found there at
+		/// runtime.
 		/// </summary>
 		public static class Relationships
 		{
@@ -78,15 +79,14 @@ namespace System.ServiceManager.Facade.EnterpriseManagementClasses
 		public static ManagementPackRelationship Microsoft_Windows_ComputerHostsOperatingSystem { get { return ManagementPackFactory.Microsoft_Windows_Library.GetRelationship("Microsoft.Windows.ComputerHostsOperatingSystem"); } }
 		public static ManagementPackRelationship Microsoft_Windows_ComputerHostsSoftwareInstallation { get { return ManagementPackFactory.Microsoft_Windows_Library.GetRelationship("Microsoft.Windows.ComputerHostsSoftwareInstallation"); } }
 		/// <summary>
-		/// Even with the Microsoft.SystemCenter prefix, this name is looked up in the Windows
-		/// library, as the next entry is too.
+		/// Read from the Microsoft.SystemCenter library, which holds it, as the next entry is too.
 		/// </summary>
-		public static ManagementPackRelationship Microsoft_SystemCenter_ComputerHostsOpsMgrDBWatcher { get { return ManagementPackFactory.Microsoft_Windows_Library.GetRelationship("Microsoft.SystemCenter.ComputerHostsOpsMgrDBWatcher"); } }
-		public static ManagementPackRelationship Microsoft_SystemCenter_WindowsComputerHostsSystemCenterLicense { get { return ManagementPackFactory.Microsoft_Windows_Library.GetRelationship("Microsoft.SystemCenter.WindowsComputerHostsSystemCenterLicense"); } }
+		public static ManagementPackRelationship Microsoft_SystemCenter_ComputerHostsOpsMgrDBWatcher { get { return ManagementPackFactory.Microsoft_SystemCenter_Library.GetRelationship("Microsoft.SystemCenter.ComputerHostsOpsMgrDBWatcher"); } }
+		public static ManagementPackRelationship Microsoft_SystemCenter_WindowsComputerHostsSystemCenterLicense { get { return ManagementPackFactory.Microsoft_SystemCenter_Library.GetRelationship("Microsoft.SystemCenter.WindowsComputerHostsSystemCenterLicense"); } }
 		public static ManagementPackRelationship System_ComputerPrimaryUser { get { return ManagementPackFactory.System_Library.GetRelationship("System.ComputerPrimaryUser"); } }
-		public static ManagementPackRelationship System_DeviceHasSoftwareItemInstalled { get { return ManagementPackFactory.System_Library.GetRelationship("System.DeviceHasSoftwareItemInstalled"); } }
-		public static ManagementPackRelationship System_DeviceHasSoftwareUpdateInstalled { get { return ManagementPackFactory.System_Library.GetRelationship("System.DeviceHasSoftwareUpdateInstalled"); } }
-		public static ManagementPackRelationship System_ConfigItemHasFileAttachment { get { return ManagementPackFactory.System_Library.GetRelationship("System.ConfigItemHasFileAttachment"); } }
+		public static ManagementPackRelationship System_DeviceHasSoftwareItemInstalled { get { return ManagementPackFactory.System_Software_Library.GetRelationship("System.DeviceHasSoftwareItemInstalled"); } }
+		public static ManagementPackRelationship System_DeviceHasSoftwareUpdateInstalled { get { return ManagementPackFactory.System_Software_Library.GetRelationship("System.DeviceHasSoftwareUpdateInstalled"); } }
+		public static ManagementPackRelationship System_ConfigItemHasFileAttachment { get { return ManagementPackFactory.System_SupportingItem_Library.GetRelationship("System.ConfigItemHasFileAttachment"); } }
 		public static ManagementPackRelationship System_ConfigItemContainsConfigItem { get { return ManagementPackFactory.System_Library.GetRelationship("System.ConfigItemContainsConfigItem"); } }
 		public static ManagementPackRelationship System_ConfigItemImpactsCustomers { get { return ManagementPackFactory.System_Library.GetRelationship("System.ConfigItemImpactsCustomers"); } }
 		public static ManagementPackRelationship System_ConfigItemOwnedByUser { get { return ManagementPackFactory.System_Library.GetRelationship("System.ConfigItemOwnedByUser"); } }

@@ -197,7 +197,7 @@ namespace System.ServiceManager.Facade.EnterpriseManagementClasses
 
         /// <summary>
         /// Relationships are drawn from three packs: activity ones from
-        /// System_WorkItem_Activity_Library, work item ones from System_WorkItem_Library and
+        /// System_WorkItem_Activity_Library, most work item ones from System_WorkItem_Library and
         /// generic ones from System_Library. Each name must be looked up in the pack that defines
         /// it, and every read makes a new lookup.
         /// </summary>
@@ -277,11 +277,12 @@ namespace System.ServiceManager.Facade.EnterpriseManagementClasses
                 get { return Facade.ManagementPacks.ManagementPackFactory.System_WorkItem_Library.GetRelationship("System.WorkItemResolvesWorkItem"); }
             }
             /// <summary>
-            /// Still taken from System_WorkItem_Library, like the work item relationships above.
+            /// Taken from System_WorkItem_Activity_Library, which holds it, unlike the work item
+            /// relationships above.
             /// </summary>
             public static Microsoft.EnterpriseManagement.Configuration.ManagementPackRelationship System_WorkItemContainsActivity
             {
-                get { return Facade.ManagementPacks.ManagementPackFactory.System_WorkItem_Library.GetRelationship("System.WorkItemContainsActivity"); }
+                get { return Facade.ManagementPacks.ManagementPackFactory.System_WorkItem_Activity_Library.GetRelationship("System.WorkItemContainsActivity"); }
             }
 
             /// <summary>

@@ -236,7 +236,7 @@ namespace System.ServiceManager.Facade.EnterpriseManagementClasses
 
         /// <summary>
         /// Relationships are spread across three packs. Activity ones come from
-        /// System_WorkItem_Activity_Library, work item ones from System_WorkItem_Library and
+        /// System_WorkItem_Activity_Library, most work item ones from System_WorkItem_Library and
         /// generic ones from System_Library, and each is looked up again on every read.
         /// </summary>
         public static class Relationships
@@ -313,11 +313,12 @@ namespace System.ServiceManager.Facade.EnterpriseManagementClasses
                 get { return Facade.ManagementPacks.ManagementPackFactory.System_WorkItem_Library.GetRelationship("System.WorkItemResolvesWorkItem"); }
             }
             /// <summary>
-            /// Comes from System_WorkItem_Library, like the work item relationships above.
+            /// Comes from System_WorkItem_Activity_Library, which holds it, unlike the work item
+            /// relationships above.
             /// </summary>
             public static Microsoft.EnterpriseManagement.Configuration.ManagementPackRelationship System_WorkItemContainsActivity
             {
-                get { return Facade.ManagementPacks.ManagementPackFactory.System_WorkItem_Library.GetRelationship("System.WorkItemContainsActivity"); }
+                get { return Facade.ManagementPacks.ManagementPackFactory.System_WorkItem_Activity_Library.GetRelationship("System.WorkItemContainsActivity"); }
             }
 
             /// <summary>

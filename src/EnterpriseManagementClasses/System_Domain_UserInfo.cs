@@ -87,9 +87,9 @@ namespace System.ServiceManager.Facade.EnterpriseManagementClasses
             /// The user-specific links come first; the rest are the generic links that the
             /// notification types also list.
             /// </summary>
-            public static ManagementPackRelationship System_UserHasPreference { get { return ManagementPackFactory.System_Library.GetRelationship("System.UserHasPreference"); } }
+            public static ManagementPackRelationship System_UserHasPreference { get { return ManagementPackFactory.System_SupportingItem_Library.GetRelationship("System.UserHasPreference"); } }
             public static ManagementPackRelationship System_UserManagesUser { get { return ManagementPackFactory.System_Library.GetRelationship("System.UserManagesUser"); } }
-            public static ManagementPackRelationship System_ConfigItemHasFileAttachment { get { return ManagementPackFactory.System_Library.GetRelationship("System.ConfigItemHasFileAttachment"); } }
+            public static ManagementPackRelationship System_ConfigItemHasFileAttachment { get { return ManagementPackFactory.System_SupportingItem_Library.GetRelationship("System.ConfigItemHasFileAttachment"); } }
             public static ManagementPackRelationship System_ConfigItemContainsConfigItem { get { return ManagementPackFactory.System_Library.GetRelationship("System.ConfigItemContainsConfigItem"); } }
             public static ManagementPackRelationship System_ConfigItemImpactsCustomers { get { return ManagementPackFactory.System_Library.GetRelationship("System.ConfigItemImpactsCustomers"); } }
             public static ManagementPackRelationship System_ConfigItemOwnedByUser { get { return ManagementPackFactory.System_Library.GetRelationship("System.ConfigItemOwnedByUser"); } }

@@ -44,24 +44,24 @@ namespace System.ServiceManager.Facade.EnterpriseManagementClasses {
 
         #region "Relationships"
         /// <summary>
-        /// Most relationships come from the system library pack. The first one is the exception: it
-        /// is resolved from this class's own pack.
+        /// Most relationships come from the system library pack. The first one is resolved from the
+        /// Microsoft_SystemCenter_ConfigurationManager pack, which holds it.
         /// </summary>
         public static class Relationships {
 
             /// <summary>
-            /// Each read first fetches the owning pack from the server and only then looks up the
-            /// relationship name, so it costs two lookups.
+            /// Each read first fetches the ConfigurationManager pack that holds it from the server
+            /// and only then looks up the relationship name, so it costs two lookups.
             /// </summary>
             public static Microsoft.EnterpriseManagement.Configuration.ManagementPackRelationship Microsoft_SystemCenter_ConfigurationManager_CategoryOfSoftwareItem {
                 get {
-                    return System_SoftwareItemInfo.ManagementPack.GetRelationship("Microsoft.SystemCenter.ConfigurationManager.CategoryOfSoftwareItem");
+                    return System.ServiceManager.Facade.ManagementPacks.ManagementPackFactory.Microsoft_SystemCenter_ConfigurationManager.GetRelationship("Microsoft.SystemCenter.ConfigurationManager.CategoryOfSoftwareItem");
                 }
             }
 
             public static Microsoft.EnterpriseManagement.Configuration.ManagementPackRelationship System_ConfigItemHasFileAttachment {
                 get {
-                    return System.ServiceManager.Facade.ManagementPacks.ManagementPackFactory.System_Library.GetRelationship("System.ConfigItemHasFileAttachment");
+                    return System.ServiceManager.Facade.ManagementPacks.ManagementPackFactory.System_SupportingItem_Library.GetRelationship("System.ConfigItemHasFileAttachment");
                 }
             }
 

@@ -44,14 +44,14 @@ namespace System.ServiceManager.Facade.EnterpriseManagementClasses {
 
         #region "Relationships"
         /// <summary>
-        /// All of these are name lookups in the system library pack; a missing name fails only when
+        /// All of these are name lookups in the system library packs; a missing name fails only when
         /// that property is read.
         /// </summary>
         public static class Relationships {
 
             public static Microsoft.EnterpriseManagement.Configuration.ManagementPackRelationship System_ConfigItemHasFileAttachment {
                 get {
-                    return System.ServiceManager.Facade.ManagementPacks.ManagementPackFactory.System_Library.GetRelationship("System.ConfigItemHasFileAttachment");
+                    return System.ServiceManager.Facade.ManagementPacks.ManagementPackFactory.System_SupportingItem_Library.GetRelationship("System.ConfigItemHasFileAttachment");
                 }
             }
 

@@ -180,8 +180,8 @@ namespace System.ServiceManager.Facade.EnterpriseManagementClasses
 		
 		/// <summary>
 		/// Every getter asks the management pack for the relationship by name on each access, with
-		/// nothing cached. The first group is looked up in the work item library and the second in
-		/// the system library.
+		/// nothing cached. The first group is looked up mostly in the work item library and the
+		/// second in the system library.
 		/// </summary>
 		public static class Relationships
 		{
@@ -248,7 +248,7 @@ namespace System.ServiceManager.Facade.EnterpriseManagementClasses
 				
 			public static ManagementPackRelationship System_WorkItemContainsActivity
 			{
-				get { return ManagementPackFactory.System_WorkItem_Library.GetRelationship("System.WorkItemContainsActivity"); }
+				get { return ManagementPackFactory.System_WorkItem_Activity_Library.GetRelationship("System.WorkItemContainsActivity"); }
 			}
 				
 			public static ManagementPackRelationship System_EntityLinksToKnowledgeDocument

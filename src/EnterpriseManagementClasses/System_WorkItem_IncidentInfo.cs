@@ -296,7 +296,7 @@ namespace System.ServiceManager.Facade.EnterpriseManagementClasses
 				
 			public static ManagementPackRelationship System_WorkItemContainsActivity
 			{
-				get { return ManagementPackFactory.System_WorkItem_Library.GetRelationship("System.WorkItemContainsActivity"); }
+				get { return ManagementPackFactory.System_WorkItem_Activity_Library.GetRelationship("System.WorkItemContainsActivity"); }
 			}
 				
 			public static ManagementPackRelationship System_EntityLinksToKnowledgeDocument

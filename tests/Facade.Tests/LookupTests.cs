@@ -90,6 +90,8 @@ namespace Facade.Tests
             Assert.Same(affectedUser, SCSMServer.GetRelationshipClass("System.WorkItemAffectedUser", ManagementPackFactory.System_WorkItem_Library));
             Assert.Equal("System.Containment", SCSMServer.GetRelationshipClass(SystemRelationship.Containment).Name);
             Assert.Throws<ObjectNotFoundException>(() => SCSMServer.GetRelationshipClass("System.WorkItemAffectedUser", SCSMServer.GetSystemManagementPack()));
+            Assert.Equal(System_SupportingItem_Library.System_ConfigItemHasFileAttachment.Id, Microsoft_Windows_ComputerInfo.Relationships.System_ConfigItemHasFileAttachment.Id);
+            Assert.Equal(System_WorkItem_Activity_Library.System_WorkItemContainsActivity.Id, System_WorkItem_Activity_ManualActivityInfo.Relationships.System_WorkItemContainsActivity.Id);
         }
 
         [Fact]
