@@ -15,10 +15,9 @@ namespace System.ServiceManager.Facade.EnterpriseManagementObjects
     public class Microsoft_ServiceManager_GroomingWorkflowTarget
     {
         /// <summary>
-        /// A static field holds the record, so all instances share it and the last assignment
-        /// decides which record they use.
+        /// An instance field holds the record, so each instance uses its own record.
         /// </summary>
-        static EnterpriseManagementObject emo;
+        EnterpriseManagementObject emo;
         static ManagementPackClass @class = Microsoft_ServiceManager_GroomingWorkflowTargetInfo.GetManagementPackClass();
 
         public Microsoft_ServiceManager_GroomingWorkflowTarget(EnterpriseManagementObject enterpriseManagementObject) 
@@ -32,12 +31,12 @@ namespace System.ServiceManager.Facade.EnterpriseManagementObjects
         public static Microsoft_ServiceManager_GroomingWorkflowTarget Retrieve(Guid id) 
 		{
 			Debug.Assert(id != Guid.Empty);
-			emo = SCSMServer.GetObject<EnterpriseManagementObject>(id);
+			EnterpriseManagementObject emo = SCSMServer.GetObject<EnterpriseManagementObject>(id);
             return new Microsoft_ServiceManager_GroomingWorkflowTarget(emo);
         }
 
         /// <summary>
-        /// Saves the shared static record, not one tied to this instance.
+        /// Saves the record tied to this instance.
         /// </summary>
         public void Overwrite()
         {
