@@ -15,10 +15,9 @@ namespace System.ServiceManager.Facade.EnterpriseManagementObjects
     public class Microsoft_ServiceManager_InternalDiscoveryCollectorTarget
     {
         /// <summary>
-        /// Every instance reads and writes the one static record, replaced by each construction or
-        /// retrieval.
+        /// Each instance reads and writes its own record, set at construction.
         /// </summary>
-        static EnterpriseManagementObject emo;
+        EnterpriseManagementObject emo;
         static ManagementPackClass @class = Microsoft_ServiceManager_InternalDiscoveryCollectorTargetInfo.GetManagementPackClass();
 
         public Microsoft_ServiceManager_InternalDiscoveryCollectorTarget(EnterpriseManagementObject enterpriseManagementObject) 
@@ -33,12 +32,12 @@ namespace System.ServiceManager.Facade.EnterpriseManagementObjects
         public static Microsoft_ServiceManager_InternalDiscoveryCollectorTarget Retrieve(Guid id) 
 		{
 			Debug.Assert(id != Guid.Empty);
-			emo = SCSMServer.GetObject<EnterpriseManagementObject>(id);
+			EnterpriseManagementObject emo = SCSMServer.GetObject<EnterpriseManagementObject>(id);
             return new Microsoft_ServiceManager_InternalDiscoveryCollectorTarget(emo);
         }
 
         /// <summary>
-        /// Targets the shared static record at call time.
+        /// Targets this instance's record.
         /// </summary>
         public void Overwrite()
         {
