@@ -15,10 +15,9 @@ namespace System.ServiceManager.Facade.EnterpriseManagementObjects
     public class Microsoft_ServiceManager_InternalDiscoverySourceTarget
     {
         /// <summary>
-        /// Static storage makes the wrapped record common to all instances; wrapping another record
-        /// replaces it for all of them.
+        /// Each instance keeps its own wrapped record.
         /// </summary>
-        static EnterpriseManagementObject emo;
+        EnterpriseManagementObject emo;
         static ManagementPackClass @class = Microsoft_ServiceManager_InternalDiscoverySourceTargetInfo.GetManagementPackClass();
 
         public Microsoft_ServiceManager_InternalDiscoverySourceTarget(EnterpriseManagementObject enterpriseManagementObject) 
@@ -32,13 +31,12 @@ namespace System.ServiceManager.Facade.EnterpriseManagementObjects
         public static Microsoft_ServiceManager_InternalDiscoverySourceTarget Retrieve(Guid id) 
 		{
 			Debug.Assert(id != Guid.Empty);
-			emo = SCSMServer.GetObject<EnterpriseManagementObject>(id);
+			EnterpriseManagementObject emo = SCSMServer.GetObject<EnterpriseManagementObject>(id);
             return new Microsoft_ServiceManager_InternalDiscoverySourceTarget(emo);
         }
 
         /// <summary>
-        /// Saves the record in the shared static field, which a later construction may have
-        /// replaced.
+        /// Saves the record wrapped by this instance.
         /// </summary>
         public void Overwrite()
         {
