@@ -15,10 +15,9 @@ namespace System.ServiceManager.Facade.EnterpriseManagementObjects
     public class Microsoft_ServiceManager_SqlJobWorkflowTarget
     {
         /// <summary>
-        /// The record lives in a static field, so constructing a second wrapper redirects the
-        /// first.
+        /// The record lives in an instance field, so each wrapper keeps its own record.
         /// </summary>
-        static EnterpriseManagementObject emo;
+        EnterpriseManagementObject emo;
         static ManagementPackClass @class = Microsoft_ServiceManager_SqlJobWorkflowTargetInfo.GetManagementPackClass();
 
         public Microsoft_ServiceManager_SqlJobWorkflowTarget(EnterpriseManagementObject enterpriseManagementObject) 
@@ -32,12 +31,12 @@ namespace System.ServiceManager.Facade.EnterpriseManagementObjects
         public static Microsoft_ServiceManager_SqlJobWorkflowTarget Retrieve(Guid id) 
 		{
 			Debug.Assert(id != Guid.Empty);
-			emo = SCSMServer.GetObject<EnterpriseManagementObject>(id);
+			EnterpriseManagementObject emo = SCSMServer.GetObject<EnterpriseManagementObject>(id);
             return new Microsoft_ServiceManager_SqlJobWorkflowTarget(emo);
         }
 
         /// <summary>
-        /// Writes back whatever record the static field currently holds.
+        /// Writes back the record this wrapper holds.
         /// </summary>
         public void Overwrite()
         {
