@@ -6,10 +6,9 @@ namespace System.ServiceManager.Facade.EnterpriseManagementObjects
     public class ServiceManager_TFSIntegration_TFSSettings
     {
         /// <summary>
-        /// Static, so instances share one record. Retrieving another settings record switches every
-        /// existing instance to it.
+        /// Each instance holds its own record.
         /// </summary>
-        static Microsoft.EnterpriseManagement.Common.EnterpriseManagementObject emo;
+        Microsoft.EnterpriseManagement.Common.EnterpriseManagementObject emo;
 
         public ServiceManager_TFSIntegration_TFSSettings(Microsoft.EnterpriseManagement.Common.EnterpriseManagementObject enterpriseManagementObject) {
             emo = enterpriseManagementObject;
@@ -21,8 +20,8 @@ namespace System.ServiceManager.Facade.EnterpriseManagementObjects
         public static ServiceManager_TFSIntegration_TFSSettings Retrieve(Guid id)
         {
             System.Diagnostics.Debug.Assert(id != Guid.Empty);
-            emo = SCSMServer.GetObject<Microsoft.EnterpriseManagement.Common.EnterpriseManagementObject>(id);
-            return new ServiceManager_TFSIntegration_TFSSettings(emo);
+            Microsoft.EnterpriseManagement.Common.EnterpriseManagementObject retrieved = SCSMServer.GetObject<Microsoft.EnterpriseManagement.Common.EnterpriseManagementObject>(id);
+            return new ServiceManager_TFSIntegration_TFSSettings(retrieved);
         }
 
         /// <summary>
