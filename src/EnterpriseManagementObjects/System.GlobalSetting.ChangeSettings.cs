@@ -15,10 +15,9 @@ namespace System.ServiceManager.Facade.EnterpriseManagementObjects
     public class System_GlobalSetting_ChangeSettings
     {
         /// <summary>
-        /// Static, so all instances share one record; constructing or retrieving another replaces
-        /// it for every existing instance.
+        /// Each instance holds its own record.
         /// </summary>
-        static EnterpriseManagementObject emo;
+        EnterpriseManagementObject emo;
         static ManagementPackClass @class = System_GlobalSetting_ChangeSettingsInfo.GetManagementPackClass();
 
         public System_GlobalSetting_ChangeSettings(EnterpriseManagementObject enterpriseManagementObject) 
@@ -33,12 +32,12 @@ namespace System.ServiceManager.Facade.EnterpriseManagementObjects
         public static System_GlobalSetting_ChangeSettings Retrieve(Guid id) 
 		{
 			Debug.Assert(id != Guid.Empty);
-			emo = SCSMServer.GetObject<EnterpriseManagementObject>(id);
+			EnterpriseManagementObject emo = SCSMServer.GetObject<EnterpriseManagementObject>(id);
             return new System_GlobalSetting_ChangeSettings(emo);
         }
 
         /// <summary>
-        /// Saves the record currently held in the shared static field.
+        /// Saves the record held by this instance.
         /// </summary>
         public void Overwrite()
         {
