@@ -15,10 +15,9 @@ namespace System.ServiceManager.Facade.EnterpriseManagementObjects
     public class System_InboundEmail_Configuration
     {
         /// <summary>
-        /// Static field: one record for all instances, replaced whenever another is constructed or
-        /// retrieved.
+        /// Instance field: the record wrapped by this instance.
         /// </summary>
-        static EnterpriseManagementObject emo;
+        EnterpriseManagementObject emo;
         static ManagementPackClass @class = System_InboundEmail_ConfigurationInfo.GetManagementPackClass();
 
         public System_InboundEmail_Configuration(EnterpriseManagementObject enterpriseManagementObject) 
@@ -33,12 +32,12 @@ namespace System.ServiceManager.Facade.EnterpriseManagementObjects
         public static System_InboundEmail_Configuration Retrieve(Guid id) 
 		{
 			Debug.Assert(id != Guid.Empty);
-			emo = SCSMServer.GetObject<EnterpriseManagementObject>(id);
+			EnterpriseManagementObject emo = SCSMServer.GetObject<EnterpriseManagementObject>(id);
             return new System_InboundEmail_Configuration(emo);
         }
 
         /// <summary>
-        /// Overwrite and Commit save the record currently in the shared static field.
+        /// Overwrite and Commit save the record wrapped by this instance.
         /// </summary>
         public void Overwrite()
         {
