@@ -15,10 +15,9 @@ namespace System.ServiceManager.Facade.EnterpriseManagementObjects
     public class System_InboundEmail_Rule
     {
         /// <summary>
-        /// The record is kept in a static field shared by every instance, so wrapping a second rule
-        /// redirects all existing wrappers to it.
+        /// The record is kept per instance, so each wrapper refers to its own rule.
         /// </summary>
-        static EnterpriseManagementObject emo;
+        EnterpriseManagementObject emo;
         static ManagementPackClass @class = System_InboundEmail_RuleInfo.GetManagementPackClass();
 
         public System_InboundEmail_Rule(EnterpriseManagementObject enterpriseManagementObject) 
@@ -32,12 +31,12 @@ namespace System.ServiceManager.Facade.EnterpriseManagementObjects
         public static System_InboundEmail_Rule Retrieve(Guid id) 
 		{
 			Debug.Assert(id != Guid.Empty);
-			emo = SCSMServer.GetObject<EnterpriseManagementObject>(id);
+			EnterpriseManagementObject emo = SCSMServer.GetObject<EnterpriseManagementObject>(id);
             return new System_InboundEmail_Rule(emo);
         }
 
         /// <summary>
-        /// Saves the rule currently held in the shared static field.
+        /// Saves the rule held by this instance.
         /// </summary>
         public void Overwrite()
         {

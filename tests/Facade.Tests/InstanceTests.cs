@@ -64,6 +64,15 @@ namespace Facade.Tests
             Assert.Equal("Finance", System_Domain_User.Retrieve(id).Department);
             Assert.Null(SCSMServer.GetObject<EnterpriseManagementObject>(id)[System_WorkItem_IncidentInfo.PropertyGuids.Title]);
             Assert.Throws<ObjectNotFoundException>(() => SCSMServer.GetObject<EnterpriseManagementObject>(Guid.NewGuid()));
+
+            System_InboundEmail_Rule[] rules = new[] { "contoso.com", "fabrikam.com" }.Select(domain =>
+            {
+                CreatableSystem_InboundEmail_Rule rule = CreatableSystem_InboundEmail_Rule.Create();
+                rule.SMTPDomain = domain;
+                rule.Commit();
+                return System_InboundEmail_Rule.Retrieve(rule.Id);
+            }).ToArray();
+            Assert.Equal("contoso.com", rules[0].SMTPDomain);
         }
 
         [Fact]
