@@ -15,11 +15,10 @@ namespace System.ServiceManager.Facade.EnterpriseManagementObjects
     public class System_WorkItem_Activity_WorkflowTarget
     {
         /// <summary>
-        /// The wrapped record is held in a static field, so every instance of this class shares it
-        /// and the latest constructor or Retrieve call decides which record all of them read and
-        /// write.
+        /// The wrapped record is held in an instance field, so each instance reads and writes
+        /// the record it was built with.
         /// </summary>
-        static EnterpriseManagementObject emo;
+        EnterpriseManagementObject emo;
         static ManagementPackClass @class = System_WorkItem_Activity_WorkflowTargetInfo.GetManagementPackClass();
 
         public System_WorkItem_Activity_WorkflowTarget(EnterpriseManagementObject enterpriseManagementObject) 
@@ -34,13 +33,12 @@ namespace System.ServiceManager.Facade.EnterpriseManagementObjects
         public static System_WorkItem_Activity_WorkflowTarget Retrieve(Guid id) 
 		{
 			Debug.Assert(id != Guid.Empty);
-			emo = SCSMServer.GetObject<EnterpriseManagementObject>(id);
+			EnterpriseManagementObject emo = SCSMServer.GetObject<EnterpriseManagementObject>(id);
             return new System_WorkItem_Activity_WorkflowTarget(emo);
         }
 
         /// <summary>
-        /// Overwrite and Commit both save whatever record the shared static field holds at call
-        /// time, which may not be the one this instance was built with.
+        /// Overwrite and Commit both save the record this instance was built with.
         /// </summary>
         public void Overwrite()
         {
