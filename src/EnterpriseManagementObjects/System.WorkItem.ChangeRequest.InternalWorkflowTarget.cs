@@ -15,10 +15,9 @@ namespace System.ServiceManager.Facade.EnterpriseManagementObjects
     public class System_WorkItem_ChangeRequest_InternalWorkflowTarget
     {
         /// <summary>
-        /// Static field: each new instance or Retrieve call swaps the record seen by all instances
-        /// of this class.
+        /// Instance field: the record wrapped by this instance.
         /// </summary>
-        static EnterpriseManagementObject emo;
+        EnterpriseManagementObject emo;
         static ManagementPackClass @class = System_WorkItem_ChangeRequest_InternalWorkflowTargetInfo.GetManagementPackClass();
 
         public System_WorkItem_ChangeRequest_InternalWorkflowTarget(EnterpriseManagementObject enterpriseManagementObject) 
@@ -33,13 +32,12 @@ namespace System.ServiceManager.Facade.EnterpriseManagementObjects
         public static System_WorkItem_ChangeRequest_InternalWorkflowTarget Retrieve(Guid id) 
 		{
 			Debug.Assert(id != Guid.Empty);
-			emo = SCSMServer.GetObject<EnterpriseManagementObject>(id);
+			EnterpriseManagementObject emo = SCSMServer.GetObject<EnterpriseManagementObject>(id);
             return new System_WorkItem_ChangeRequest_InternalWorkflowTarget(emo);
         }
 
         /// <summary>
-        /// Acts on the shared static record, not necessarily the one passed to this instance's
-        /// constructor.
+        /// Acts on the record passed to this instance's constructor.
         /// </summary>
         public void Overwrite()
         {
