@@ -15,10 +15,9 @@ namespace System.ServiceManager.Facade.EnterpriseManagementObjects
     public class System_WorkItem_ChangeRequest_WorkflowTarget
     {
         /// <summary>
-        /// Shared static field, so two instances cannot point at two records at once; the last one
-        /// assigned wins.
+        /// Per-instance field, so each instance points at its own record.
         /// </summary>
-        static EnterpriseManagementObject emo;
+        EnterpriseManagementObject emo;
         static ManagementPackClass @class = System_WorkItem_ChangeRequest_WorkflowTargetInfo.GetManagementPackClass();
 
         public System_WorkItem_ChangeRequest_WorkflowTarget(EnterpriseManagementObject enterpriseManagementObject) 
@@ -32,12 +31,12 @@ namespace System.ServiceManager.Facade.EnterpriseManagementObjects
         public static System_WorkItem_ChangeRequest_WorkflowTarget Retrieve(Guid id) 
 		{
 			Debug.Assert(id != Guid.Empty);
-			emo = SCSMServer.GetObject<EnterpriseManagementObject>(id);
+			EnterpriseManagementObject emo = SCSMServer.GetObject<EnterpriseManagementObject>(id);
             return new System_WorkItem_ChangeRequest_WorkflowTarget(emo);
         }
 
         /// <summary>
-        /// Saves whichever record the shared static field holds when called.
+        /// Saves the record held by this instance.
         /// </summary>
         public void Overwrite()
         {
