@@ -6,9 +6,9 @@ namespace System.ServiceManager.Facade.EnterpriseManagementObjects
     public class System_Announcement_Config
     {
         /// <summary>
-        /// Static, so every instance reads and writes the record set most recently.
+        /// The record this instance reads and writes.
         /// </summary>
-        static Microsoft.EnterpriseManagement.Common.EnterpriseManagementObject emo;
+        Microsoft.EnterpriseManagement.Common.EnterpriseManagementObject emo;
 
         public System_Announcement_Config(Microsoft.EnterpriseManagement.Common.EnterpriseManagementObject enterpriseManagementObject) {
             emo = enterpriseManagementObject;
@@ -20,7 +20,7 @@ namespace System.ServiceManager.Facade.EnterpriseManagementObjects
         public static System_Announcement_Config Retrieve(Guid id)
         {
             System.Diagnostics.Debug.Assert(id != Guid.Empty);
-            emo = SCSMServer.GetObject<Microsoft.EnterpriseManagement.Common.EnterpriseManagementObject>(id);
+            Microsoft.EnterpriseManagement.Common.EnterpriseManagementObject emo = SCSMServer.GetObject<Microsoft.EnterpriseManagement.Common.EnterpriseManagementObject>(id);
             return new System_Announcement_Config(emo);
         }
 
