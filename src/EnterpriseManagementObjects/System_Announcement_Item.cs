@@ -6,9 +6,9 @@ namespace System.ServiceManager.Facade.EnterpriseManagementObjects
     public class System_Announcement_Item
     {
         /// <summary>
-        /// Static, so all instances share the last constructed or retrieved announcement.
+        /// Per instance, so each item keeps its own announcement.
         /// </summary>
-        static Microsoft.EnterpriseManagement.Common.EnterpriseManagementObject emo;
+        Microsoft.EnterpriseManagement.Common.EnterpriseManagementObject emo;
 
         public System_Announcement_Item(Microsoft.EnterpriseManagement.Common.EnterpriseManagementObject enterpriseManagementObject) {
             emo = enterpriseManagementObject;
@@ -20,8 +20,8 @@ namespace System.ServiceManager.Facade.EnterpriseManagementObjects
         public static System_Announcement_Item Retrieve(Guid id)
         {
             System.Diagnostics.Debug.Assert(id != Guid.Empty);
-            emo = SCSMServer.GetObject<Microsoft.EnterpriseManagement.Common.EnterpriseManagementObject>(id);
-            return new System_Announcement_Item(emo);
+            Microsoft.EnterpriseManagement.Common.EnterpriseManagementObject retrieved = SCSMServer.GetObject<Microsoft.EnterpriseManagement.Common.EnterpriseManagementObject>(id);
+            return new System_Announcement_Item(retrieved);
         }
 
         /// <summary>
