@@ -6,9 +6,9 @@ namespace System.ServiceManager.Facade.EnterpriseManagementObjects
     public class System_GroomingConfiguration
     {
         /// <summary>
-        /// Static, so all instances share whichever grooming record was set last.
+        /// Held per instance, so each wrapper uses the grooming record it was created with.
         /// </summary>
-        static Microsoft.EnterpriseManagement.Common.EnterpriseManagementObject emo;
+        Microsoft.EnterpriseManagement.Common.EnterpriseManagementObject emo;
 
         public System_GroomingConfiguration(Microsoft.EnterpriseManagement.Common.EnterpriseManagementObject enterpriseManagementObject) {
             emo = enterpriseManagementObject;
@@ -20,7 +20,7 @@ namespace System.ServiceManager.Facade.EnterpriseManagementObjects
         public static System_GroomingConfiguration Retrieve(Guid id)
         {
             System.Diagnostics.Debug.Assert(id != Guid.Empty);
-            emo = SCSMServer.GetObject<Microsoft.EnterpriseManagement.Common.EnterpriseManagementObject>(id);
+            Microsoft.EnterpriseManagement.Common.EnterpriseManagementObject emo = SCSMServer.GetObject<Microsoft.EnterpriseManagement.Common.EnterpriseManagementObject>(id);
             return new System_GroomingConfiguration(emo);
         }
 
