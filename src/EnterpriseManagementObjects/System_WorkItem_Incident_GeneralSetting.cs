@@ -6,10 +6,10 @@ namespace System.ServiceManager.Facade.EnterpriseManagementObjects
     public class System_WorkItem_Incident_GeneralSetting
     {
         /// <summary>
-        /// Held in a static field, so every instance of this class reads and writes whichever
-        /// record was constructed or retrieved most recently, not the one it was created with.
+        /// Held in an instance field, so every instance of this class reads and writes the
+        /// record it was created with.
         /// </summary>
-        static Microsoft.EnterpriseManagement.Common.EnterpriseManagementObject emo;
+        Microsoft.EnterpriseManagement.Common.EnterpriseManagementObject emo;
 
         /// <summary>
         /// Wraps a record already loaded from the server. Each property reads or writes this record
@@ -27,7 +27,7 @@ namespace System.ServiceManager.Facade.EnterpriseManagementObjects
         public static System_WorkItem_Incident_GeneralSetting Retrieve(Guid id)
         {
             System.Diagnostics.Debug.Assert(id != Guid.Empty);
-            emo = SCSMServer.GetObject<Microsoft.EnterpriseManagement.Common.EnterpriseManagementObject>(id);
+            Microsoft.EnterpriseManagement.Common.EnterpriseManagementObject emo = SCSMServer.GetObject<Microsoft.EnterpriseManagement.Common.EnterpriseManagementObject>(id);
             return new System_WorkItem_Incident_GeneralSetting(emo);
         }
 
