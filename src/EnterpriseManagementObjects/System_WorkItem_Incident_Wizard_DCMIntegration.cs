@@ -6,9 +6,9 @@ namespace System.ServiceManager.Facade.EnterpriseManagementObjects
     public class System_WorkItem_Incident_Wizard_DCMIntegration
     {
         /// <summary>
-        /// Static, so every instance shares the record that was set last.
+        /// The record wrapped by this instance.
         /// </summary>
-        static Microsoft.EnterpriseManagement.Common.EnterpriseManagementObject emo;
+        Microsoft.EnterpriseManagement.Common.EnterpriseManagementObject emo;
 
         public System_WorkItem_Incident_Wizard_DCMIntegration(Microsoft.EnterpriseManagement.Common.EnterpriseManagementObject enterpriseManagementObject) {
             emo = enterpriseManagementObject;
@@ -20,7 +20,7 @@ namespace System.ServiceManager.Facade.EnterpriseManagementObjects
         public static System_WorkItem_Incident_Wizard_DCMIntegration Retrieve(Guid id)
         {
             System.Diagnostics.Debug.Assert(id != Guid.Empty);
-            emo = SCSMServer.GetObject<Microsoft.EnterpriseManagement.Common.EnterpriseManagementObject>(id);
+            Microsoft.EnterpriseManagement.Common.EnterpriseManagementObject emo = SCSMServer.GetObject<Microsoft.EnterpriseManagement.Common.EnterpriseManagementObject>(id);
             return new System_WorkItem_Incident_Wizard_DCMIntegration(emo);
         }
 
