@@ -6,9 +6,9 @@ namespace System.ServiceManager.Facade.EnterpriseManagementObjects
     public class System_WorkItem_Incident_WorkflowTarget
     {
         /// <summary>
-        /// Static, so all instances operate on the last record constructed or retrieved.
+        /// Per instance, so each wrapper operates on the record it was constructed or retrieved with.
         /// </summary>
-        static Microsoft.EnterpriseManagement.Common.EnterpriseManagementObject emo;
+        Microsoft.EnterpriseManagement.Common.EnterpriseManagementObject emo;
 
         public System_WorkItem_Incident_WorkflowTarget(Microsoft.EnterpriseManagement.Common.EnterpriseManagementObject enterpriseManagementObject) {
             emo = enterpriseManagementObject;
@@ -20,8 +20,8 @@ namespace System.ServiceManager.Facade.EnterpriseManagementObjects
         public static System_WorkItem_Incident_WorkflowTarget Retrieve(Guid id)
         {
             System.Diagnostics.Debug.Assert(id != Guid.Empty);
-            emo = SCSMServer.GetObject<Microsoft.EnterpriseManagement.Common.EnterpriseManagementObject>(id);
-            return new System_WorkItem_Incident_WorkflowTarget(emo);
+            var retrieved = SCSMServer.GetObject<Microsoft.EnterpriseManagement.Common.EnterpriseManagementObject>(id);
+            return new System_WorkItem_Incident_WorkflowTarget(retrieved);
         }
 
         /// <summary>
