@@ -21,7 +21,7 @@ namespace System.ServiceManager.Facade.Criteria
         /// </summary>
         public static XNamespace NameSpace = XNamespace.Get("http://Microsoft.EnterpriseManagement.Core.Criteria/");
 
-        private readonly List<string> managagementpacks = new List<string>();
+        private readonly List<string> managementPacks = new List<string>();
         private readonly List<string> aliases = new List<string>();
 
         /// <summary>
@@ -54,7 +54,7 @@ namespace System.ServiceManager.Facade.Criteria
             if (string.IsNullOrEmpty(alias)) throw new ArgumentNullException("alias");
             // The pack and its alias are appended one after the other. Both checks above have
             // already passed, so neither list can grow without the other.
-            managagementpacks.Add(managementPackName);
+            managementPacks.Add(managementPackName);
             aliases.Add(alias);
         }
 
@@ -105,7 +105,7 @@ namespace System.ServiceManager.Facade.Criteria
             // With no references, the method throws before any XML is built. For example, calling
             // CreateSimpleCriteria on a new builder throws InvalidOperationException, and no
             // ObjectProjectionCriteria is created.
-            if (managagementpacks.Count == 0)
+            if (managementPacks.Count == 0)
                 throw new InvalidOperationException("At least one reference must be added");
             // The root element name is qualified with the shared namespace. A document whose root
             // is in a different namespace from its children would mix two namespaces.
@@ -114,11 +114,11 @@ namespace System.ServiceManager.Facade.Criteria
             // the same length. Index i pairs a pack with the alias given in the same call.
             // Duplicate pack names or aliases are not filtered, and each one produces its own
             // Reference element.
-            for (int i = 0; i < managagementpacks.Count; i++)
+            for (int i = 0; i < managementPacks.Count; i++)
             {
                 // The alias at the same index travels with the pack, so the order of AddReferences
                 // calls decides the order of the Reference elements.
-                var reference = GetReferenceElement(managagementpacks[i], aliases[i]);
+                var reference = GetReferenceElement(managementPacks[i], aliases[i]);
                 root.Add(reference);
             }
             return root;

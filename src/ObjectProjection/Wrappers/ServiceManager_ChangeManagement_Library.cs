@@ -173,8 +173,8 @@ namespace System.ServiceManager.Facade.ObjectProjection.Wrappers
             public void AddFileAttachmentAddedBy(EnterpriseManagementObject value)
             {
                 if (value == null) throw new ArgumentNullException("value cannot be null");
-                ManagementPackRelationship r = EnterpriseManagementClasses.System_FileAttachmentInfo.Relationships.System_FileAttachmentAddedByUser;
-                emop.Add(value, r.Target);
+                ManagementPackRelationship relationship = EnterpriseManagementClasses.System_FileAttachmentInfo.Relationships.System_FileAttachmentAddedByUser;
+                emop.Add(value, relationship.Target);
             }
         }
 
@@ -421,8 +421,8 @@ namespace System.ServiceManager.Facade.ObjectProjection.Wrappers
             public void AddActivity(EnterpriseManagementObject value)
             {
                 if (value == null) throw new ArgumentNullException("value cannot be null");
-                ManagementPackRelationship r = EnterpriseManagementClasses.System_WorkItem_ChangeRequestInfo.Relationships.System_WorkItemContainsActivity;
-                emop.Add(value, r.Target);
+                ManagementPackRelationship relationship = EnterpriseManagementClasses.System_WorkItem_ChangeRequestInfo.Relationships.System_WorkItemContainsActivity;
+                emop.Add(value, relationship.Target);
             }
             public IList<IComposableProjection> ActivityProjection { get { return this.Projection["Activity"]; } }
             /// <summary>
@@ -434,30 +434,30 @@ namespace System.ServiceManager.Facade.ObjectProjection.Wrappers
             public void AddCreatedBy(EnterpriseManagementObject value)
             {
                 if (value == null) throw new ArgumentNullException("value cannot be null");
-                ManagementPackRelationship r = EnterpriseManagementClasses.System_WorkItem_ChangeRequestInfo.Relationships.System_WorkItemCreatedByUser;
-                emop.Add(value, r.Target);
+                ManagementPackRelationship relationship = EnterpriseManagementClasses.System_WorkItem_ChangeRequestInfo.Relationships.System_WorkItemCreatedByUser;
+                emop.Add(value, relationship.Target);
             }
             public IComposableProjection AssignedToProjection { get { return this.Projection["AssignedWorkItem"].FirstOrDefault(); } }
 
             public void AddAssignedTo(EnterpriseManagementObject value)
             {
                 if (value == null) throw new ArgumentNullException("value cannot be null");
-                ManagementPackRelationship r = EnterpriseManagementClasses.System_WorkItem_ChangeRequestInfo.Relationships.System_WorkItemAssignedToUser;
-                emop.Add(value, r.Target);
+                ManagementPackRelationship relationship = EnterpriseManagementClasses.System_WorkItem_ChangeRequestInfo.Relationships.System_WorkItemAssignedToUser;
+                emop.Add(value, relationship.Target);
             }
             public IComposableProjection AffectedUserProjection { get { return this.Projection["RequestedWorkItem"].FirstOrDefault(); } }
 
             public void AddAffectedUser(EnterpriseManagementObject value)
             {
                 if (value == null) throw new ArgumentNullException("value cannot be null");
-                ManagementPackRelationship r = EnterpriseManagementClasses.System_WorkItem_ChangeRequestInfo.Relationships.System_WorkItemAffectedUser;
-                emop.Add(value, r.Target);
+                ManagementPackRelationship relationship = EnterpriseManagementClasses.System_WorkItem_ChangeRequestInfo.Relationships.System_WorkItemAffectedUser;
+                emop.Add(value, relationship.Target);
             }
             public void AddRelatedWorkItem(EnterpriseManagementObject value)
             {
                 if (value == null) throw new ArgumentNullException("value cannot be null");
-                ManagementPackRelationship r = EnterpriseManagementClasses.System_WorkItem_ChangeRequestInfo.Relationships.System_WorkItemRelatesToWorkItem;
-                emop.Add(value, r.Target);
+                ManagementPackRelationship relationship = EnterpriseManagementClasses.System_WorkItem_ChangeRequestInfo.Relationships.System_WorkItemRelatesToWorkItem;
+                emop.Add(value, relationship.Target);
             }
             /// <summary>
             /// The alias ending in an underscore and the one without it, used for
@@ -473,24 +473,24 @@ namespace System.ServiceManager.Facade.ObjectProjection.Wrappers
             public void AddRelatedWorkItemSource(EnterpriseManagementObject value)
             {
                 if (value == null) throw new ArgumentNullException("value cannot be null");
-                ManagementPackRelationship r = EnterpriseManagementClasses.System_WorkItem_ChangeRequestInfo.Relationships.System_WorkItemRelatesToWorkItem;
-                emop.Add(value, r.Source);
+                ManagementPackRelationship relationship = EnterpriseManagementClasses.System_WorkItem_ChangeRequestInfo.Relationships.System_WorkItemRelatesToWorkItem;
+                emop.Add(value, relationship.Source);
             }
             public IList<IComposableProjection> RelatedWorkItemSourceProjection { get { return this.Projection["RelatesToWorkItem"]; } }
 
             public void AddRelatedConfigItem(EnterpriseManagementObject value)
             {
                 if (value == null) throw new ArgumentNullException("value cannot be null");
-                ManagementPackRelationship r = EnterpriseManagementClasses.System_WorkItem_ChangeRequestInfo.Relationships.System_WorkItemRelatesToConfigItem;
-                emop.Add(value, r.Target);
+                ManagementPackRelationship relationship = EnterpriseManagementClasses.System_WorkItem_ChangeRequestInfo.Relationships.System_WorkItemRelatesToConfigItem;
+                emop.Add(value, relationship.Target);
             }
             public IList<IComposableProjection> RelatedConfigItemProjection { get { return this.Projection["RelatesToConfigItem"]; } }
 
             public void AddAboutConfigItem(EnterpriseManagementObject value)
             {
                 if (value == null) throw new ArgumentNullException("value cannot be null");
-                ManagementPackRelationship r = EnterpriseManagementClasses.System_WorkItem_ChangeRequestInfo.Relationships.System_WorkItemAboutConfigItem;
-                emop.Add(value, r.Target);
+                ManagementPackRelationship relationship = EnterpriseManagementClasses.System_WorkItem_ChangeRequestInfo.Relationships.System_WorkItemAboutConfigItem;
+                emop.Add(value, relationship.Target);
             }
             /// <summary>
             /// The component alias "HasRelatedWorkItems" is the name the type projection uses for
@@ -502,16 +502,16 @@ namespace System.ServiceManager.Facade.ObjectProjection.Wrappers
             public void AddFileAttachment(EnterpriseManagementObject value)
             {
                 if (value == null) throw new ArgumentNullException("value cannot be null");
-                ManagementPackRelationship r = EnterpriseManagementClasses.System_WorkItem_ChangeRequestInfo.Relationships.System_WorkItemHasFileAttachment;
-                emop.Add(value, r.Target);
+                ManagementPackRelationship relationship = EnterpriseManagementClasses.System_WorkItem_ChangeRequestInfo.Relationships.System_WorkItemHasFileAttachment;
+                emop.Add(value, relationship.Target);
             }
             public IList<IComposableProjection> FileAttachmentProjection { get { return this.Projection["FileAttachment"]; } }
 
             public void AddRelatedKnowledge(EnterpriseManagementObject value)
             {
                 if (value == null) throw new ArgumentNullException("value cannot be null");
-                ManagementPackRelationship r = EnterpriseManagementClasses.System_WorkItem_ChangeRequestInfo.Relationships.System_EntityLinksToKnowledgeDocument;
-                emop.Add(value, r.Target);
+                ManagementPackRelationship relationship = EnterpriseManagementClasses.System_WorkItem_ChangeRequestInfo.Relationships.System_EntityLinksToKnowledgeDocument;
+                emop.Add(value, relationship.Target);
             }
             public IList<IComposableProjection> RelatedKnowledgeProjection { get { return this.Projection["KnowledgeDocument"]; } }
 

@@ -95,22 +95,22 @@ namespace System.ServiceManager.Facade.ObjectProjection.Wrappers
                 // The new projection is built on the standard incident class of the current
                 // management group. Its Id and other fields stay unset until they are assigned or
                 // a template is applied.
-                var x = new EnterpriseManagementObjectProjection(SCSMServer.CurrentManagementGroup, EnterpriseManagementClasses.System_WorkItem_IncidentInfo.GetManagementPackClass());
-                return new System_WorkItem_Incident_View_ProjectionType(x);
+                var emop = new EnterpriseManagementObjectProjection(SCSMServer.CurrentManagementGroup, EnterpriseManagementClasses.System_WorkItem_IncidentInfo.GetManagementPackClass());
+                return new System_WorkItem_Incident_View_ProjectionType(emop);
             }
             public static System_WorkItem_Incident_View_ProjectionType Get(string id)
             {
                 // The alias "MPRef" set here must be the same prefix used inside the criteria
                 // string below, or the criteria cannot resolve the type.
-                var x = new CriteriaBuilder();
-                x.AddReferences("System.WorkItem.Library","MPRef");
+                var builder = new CriteriaBuilder();
+                builder.AddReferences("System.WorkItem.Library","MPRef");
                 // This wrapper matches on the Id declared by the trouble ticket class from the
                 // work item library. The other two wrappers match on the incident class instead.
                 string criteriaString = "$Target/Property[Type='MPRef!System.WorkItem.TroubleTicket']/Id$";
-                var oc = x.CreateSimpleCriteria(SCSMServer.GetTypeProjection("1862825e-21bc-3ab2-223e-2a7f2439ba75"), criteriaString, id);
+                var criteria = builder.CreateSimpleCriteria(SCSMServer.GetTypeProjection("1862825e-21bc-3ab2-223e-2a7f2439ba75"), criteriaString, id);
                 // Only the first match is taken. With no match, FirstOrDefault yields null, and
                 // the wrapper is built around that null rather than Get returning null.
-                return new System_WorkItem_Incident_View_ProjectionType(SCSMServer.GetObjectProjectionReader(oc, ObjectQueryOptions.Default).FirstOrDefault());
+                return new System_WorkItem_Incident_View_ProjectionType(SCSMServer.GetObjectProjectionReader(criteria, ObjectQueryOptions.Default).FirstOrDefault());
             }
             //PROPERTIES
             public DateTime? ActualEndDate
@@ -574,21 +574,21 @@ namespace System.ServiceManager.Facade.ObjectProjection.Wrappers
             {
                 // Built on the compliance incident class, so the compliance-only fields below
                 // exist on a new record.
-                var x = new EnterpriseManagementObjectProjection(SCSMServer.CurrentManagementGroup, EnterpriseManagementClasses.Microsoft_SystemCenter_WorkItem_DCMIncidentInfo.GetManagementPackClass());
-                return new System_WorkItem_Incident_View_DCMProjectionType(x);
+                var emop = new EnterpriseManagementObjectProjection(SCSMServer.CurrentManagementGroup, EnterpriseManagementClasses.Microsoft_SystemCenter_WorkItem_DCMIncidentInfo.GetManagementPackClass());
+                return new System_WorkItem_Incident_View_DCMProjectionType(emop);
             }
             public static System_WorkItem_Incident_View_DCMProjectionType Get(string id)
             {
-                var x = new CriteriaBuilder();
+                var builder = new CriteriaBuilder();
                 // The Incident library is referenced here, not the work item library used by the
                 // standard wrapper. The "MPRef" alias must match the prefix in the criteria
                 // string.
-                x.AddReferences("System.WorkItem.Incident.Library","MPRef");
+                builder.AddReferences("System.WorkItem.Incident.Library","MPRef");
                 // Matches on the Id declared by the incident class.
                 string criteriaString = "$Target/Property[Type='MPRef!System.WorkItem.Incident']/Id$";
-                var oc = x.CreateSimpleCriteria(SCSMServer.GetTypeProjection("137b63d6-00ea-982f-a5e6-6caedf09bb76"), criteriaString, id);
+                var criteria = builder.CreateSimpleCriteria(SCSMServer.GetTypeProjection("137b63d6-00ea-982f-a5e6-6caedf09bb76"), criteriaString, id);
                 // With no match, the wrapper wraps null, and any later property access throws.
-                return new System_WorkItem_Incident_View_DCMProjectionType(SCSMServer.GetObjectProjectionReader(oc, ObjectQueryOptions.Default).FirstOrDefault());
+                return new System_WorkItem_Incident_View_DCMProjectionType(SCSMServer.GetObjectProjectionReader(criteria, ObjectQueryOptions.Default).FirstOrDefault());
             }
             //PROPERTIES
             public DateTime? ActualEndDate
@@ -1128,19 +1128,19 @@ namespace System.ServiceManager.Facade.ObjectProjection.Wrappers
             {
                 // Built on the monitoring-alert incident class, so the alert fields below exist on
                 // a new record.
-                var x = new EnterpriseManagementObjectProjection(SCSMServer.CurrentManagementGroup, EnterpriseManagementClasses.Microsoft_SystemCenter_WorkItem_SCOMIncidentInfo.GetManagementPackClass());
-                return new System_WorkItem_Incident_View_SCOMProjectionType(x);
+                var emop = new EnterpriseManagementObjectProjection(SCSMServer.CurrentManagementGroup, EnterpriseManagementClasses.Microsoft_SystemCenter_WorkItem_SCOMIncidentInfo.GetManagementPackClass());
+                return new System_WorkItem_Incident_View_SCOMProjectionType(emop);
             }
             public static System_WorkItem_Incident_View_SCOMProjectionType Get(string id)
             {
-                var x = new CriteriaBuilder();
+                var builder = new CriteriaBuilder();
                 // The alias "MPRef" must match the prefix used in the criteria string.
-                x.AddReferences("System.WorkItem.Incident.Library","MPRef");
+                builder.AddReferences("System.WorkItem.Incident.Library","MPRef");
                 // Matches on the incident class Id, as the compliance wrapper does.
                 string criteriaString = "$Target/Property[Type='MPRef!System.WorkItem.Incident']/Id$";
-                var oc = x.CreateSimpleCriteria(SCSMServer.GetTypeProjection("ea8ec5b5-6a05-fde2-c884-d505a65df31c"), criteriaString, id);
+                var criteria = builder.CreateSimpleCriteria(SCSMServer.GetTypeProjection("ea8ec5b5-6a05-fde2-c884-d505a65df31c"), criteriaString, id);
                 // Takes the first match only. With no match, the wrapper wraps null.
-                return new System_WorkItem_Incident_View_SCOMProjectionType(SCSMServer.GetObjectProjectionReader(oc, ObjectQueryOptions.Default).FirstOrDefault());
+                return new System_WorkItem_Incident_View_SCOMProjectionType(SCSMServer.GetObjectProjectionReader(criteria, ObjectQueryOptions.Default).FirstOrDefault());
             }
             //PROPERTIES
             public DateTime? ActualEndDate

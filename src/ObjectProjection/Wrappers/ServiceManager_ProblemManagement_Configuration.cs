@@ -42,8 +42,8 @@ namespace System.ServiceManager.Facade.ObjectProjection.Wrappers
             /// </summary>
             public static System_WorkItem_ProblemViewProjection Create()
             {
-                var x = new EnterpriseManagementObjectProjection(SCSMServer.CurrentManagementGroup, System_WorkItem_ProblemInfo.GetManagementPackClass());
-                return new System_WorkItem_ProblemViewProjection(x);
+                var emop = new EnterpriseManagementObjectProjection(SCSMServer.CurrentManagementGroup, System_WorkItem_ProblemInfo.GetManagementPackClass());
+                return new System_WorkItem_ProblemViewProjection(emop);
             }
 
             /// <summary>
@@ -61,11 +61,11 @@ namespace System.ServiceManager.Facade.ObjectProjection.Wrappers
                 var propertyPath = "$Target/Property[Type='MPRef!System.WorkItem.TroubleTicket']/Id$";
                 // This GUID must stay equal to the one in ProjectionId, so Get loads the same type
                 // projection that this wrapper maps.
-                var o = cb.CreateSimpleCriteria(SCSMServer.GetTypeProjection("f1aa331a-fa46-59ad-e3aa-6f03050ec463"), propertyPath, id);
+                var criteria = cb.CreateSimpleCriteria(SCSMServer.GetTypeProjection("f1aa331a-fa46-59ad-e3aa-6f03050ec463"), propertyPath, id);
 
                 // Only the first match is kept, so if more than one record shares the Id, which
                 // one is returned depends on the reader's order.
-                return new System_WorkItem_ProblemViewProjection(SCSMServer.GetObjectProjectionReader(o, ObjectQueryOptions.Default).FirstOrDefault());
+                return new System_WorkItem_ProblemViewProjection(SCSMServer.GetObjectProjectionReader(criteria, ObjectQueryOptions.Default).FirstOrDefault());
             }
     
             /// <summary>
@@ -124,10 +124,10 @@ namespace System.ServiceManager.Facade.ObjectProjection.Wrappers
             {
                 if(value == null) throw new ArgumentNullException("value cannot be null");
 
-                var r = System_WorkItem_ProblemInfo.Relationships.System_WorkItemAssignedToUser;
+                var relationship = System_WorkItem_ProblemInfo.Relationships.System_WorkItemAssignedToUser;
                 // The user is attached at the target end of the assigned-to relationship, with
                 // this problem as the source.
-                this.emop.Add(value, r.Target);
+                this.emop.Add(value, relationship.Target);
             }
         }
     }

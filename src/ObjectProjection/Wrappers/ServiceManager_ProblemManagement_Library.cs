@@ -96,8 +96,8 @@ namespace System.ServiceManager.Facade.ObjectProjection.Wrappers
 			/// </summary>
 			public static System_WorkItem_Problem_ProjectionType Create()
 			{
-				var emo = new EnterpriseManagementObjectProjection(SCSMServer.CurrentManagementGroup, EnterpriseManagementClasses.System_WorkItem_ProblemInfo.GetManagementPackClass());
-				return new System_WorkItem_Problem_ProjectionType(emo);
+				var emop = new EnterpriseManagementObjectProjection(SCSMServer.CurrentManagementGroup, EnterpriseManagementClasses.System_WorkItem_ProblemInfo.GetManagementPackClass());
+				return new System_WorkItem_Problem_ProjectionType(emop);
 			}
 
 			/// <summary>
@@ -113,8 +113,8 @@ namespace System.ServiceManager.Facade.ObjectProjection.Wrappers
 				critBuilder.AddReferences("System.WorkItem.Library", "MPRef");
 				// The match is on the Id property of the trouble ticket class, not of the problem
 				// class, which derives from it.
-				var critXml = critBuilder.CreateSimpleCriteria(SCSMServer.GetTypeProjection("45c1c404-f3fe-1050-dcef-530e1c2533e1"), "$Target/Property[Type='MPRef!System.WorkItem.TroubleTicket']/Id$", id);
-				return new System_WorkItem_Problem_ProjectionType(SCSMServer.GetObjectProjectionReader(critXml, ObjectQueryOptions.Default).FirstOrDefault());
+				var criteria = critBuilder.CreateSimpleCriteria(SCSMServer.GetTypeProjection("45c1c404-f3fe-1050-dcef-530e1c2533e1"), "$Target/Property[Type='MPRef!System.WorkItem.TroubleTicket']/Id$", id);
+				return new System_WorkItem_Problem_ProjectionType(SCSMServer.GetObjectProjectionReader(criteria, ObjectQueryOptions.Default).FirstOrDefault());
 			}
 
 			public DateTime? ActualEndDate

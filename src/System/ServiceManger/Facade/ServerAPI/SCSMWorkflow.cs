@@ -19,8 +19,8 @@ namespace System.ServiceManger.Facade.ServerAPI
             if (!File.Exists(filename))
                 throw new InvalidOperationException(string.Format("{0} does not exist", filename));
             FileInfo f = new FileInfo(filename);
-            using (StreamReader t = f.OpenText())
-                return t.ReadToEnd();
+            using (StreamReader reader = f.OpenText())
+                return reader.ReadToEnd();
         }
 
         /// <summary>
@@ -32,8 +32,8 @@ namespace System.ServiceManger.Facade.ServerAPI
             if (!File.Exists(filename))
                 throw new InvalidOperationException(string.Format("{0} does not exist", filename));
             FileInfo f = new FileInfo(filename);
-            using (StreamReader t = f.OpenText())
-                return t.ReadToEnd();
+            using (StreamReader reader = f.OpenText())
+                return reader.ReadToEnd();
         }
 
         /// <summary>
