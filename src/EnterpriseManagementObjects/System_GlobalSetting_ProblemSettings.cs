@@ -51,7 +51,7 @@ namespace System.ServiceManager.Facade.EnterpriseManagementObjects
             EnterpriseManagementObject emo = SCSMServer.GetObject<EnterpriseManagementObject>(id);
             // The min and max priority values are stored as separate fields, and nothing here
             // checks that the minimum stays at or below the maximum when either one is set.
-            return (new System_GlobalSetting_ProblemSettings(emo) as System_GlobalSetting_ProblemSettings);
+            return new System_GlobalSetting_ProblemSettings(emo);
         }
 
         /// ^<summary>

@@ -49,7 +49,7 @@ namespace System.ServiceManager.Facade.EnterpriseManagementObjects
             // that it belongs to the Audit Comment Log class before the property reads cast its
             // values.
             EnterpriseManagementObject emo = SCSMServer.GetObject<EnterpriseManagementObject>(id);
-            return (new System_WorkItem_TroubleTicket_AuditCommentLog(emo) as System_WorkItem_TroubleTicket_AuditCommentLog);
+            return new System_WorkItem_TroubleTicket_AuditCommentLog(emo);
         }
 
         /// ^<summary>

@@ -49,7 +49,7 @@ namespace System.ServiceManager.Facade.EnterpriseManagementObjects
             // that it is a SIP Notification Log before the property getters cast its values to
             // string or DateTime?.
             EnterpriseManagementObject emo = SCSMServer.GetObject<EnterpriseManagementObject>(id);
-            return (new System_WorkItem_TroubleTicket_SipNotificationLog(emo) as System_WorkItem_TroubleTicket_SipNotificationLog);
+            return new System_WorkItem_TroubleTicket_SipNotificationLog(emo);
         }
 
         /// ^<summary>

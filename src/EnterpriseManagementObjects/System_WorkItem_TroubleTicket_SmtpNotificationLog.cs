@@ -49,7 +49,7 @@ namespace System.ServiceManager.Facade.EnterpriseManagementObjects
             // Nothing here checks that the fetched object is an SMTP Notification Log. Priority is
             // unboxed to a non-nullable int, so an unset value throws when read, while the
             // DateTime? property returns null.
-            return (new System_WorkItem_TroubleTicket_SmtpNotificationLog(emo) as System_WorkItem_TroubleTicket_SmtpNotificationLog);
+            return new System_WorkItem_TroubleTicket_SmtpNotificationLog(emo);
         }
 
         /// ^<summary>

@@ -48,7 +48,7 @@ namespace System.ServiceManager.Facade.EnterpriseManagementObjects
             // The object is fetched untyped, and nothing here checks that it is a User Comment Log
             // before the property getters cast its values.
             EnterpriseManagementObject emo = SCSMServer.GetObject<EnterpriseManagementObject>(id);
-            return (new System_WorkItem_TroubleTicket_UserCommentLog(emo) as System_WorkItem_TroubleTicket_UserCommentLog);
+            return new System_WorkItem_TroubleTicket_UserCommentLog(emo);
         }
 
         /// ^<summary>

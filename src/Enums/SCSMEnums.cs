@@ -38,21 +38,21 @@ namespace System.ServiceManager.Facade.Enums
                     // The string must match the enumeration ID in the management pack exactly. A
                     // wrong or missing ID makes the lookup fail at the time of the call, not at
                     // load.
-                    return (ManagementPackEnumeration)mp.GetEnumeration("System.Announcement.PriorityEnum.Low");
+                    return mp.GetEnumeration("System.Announcement.PriorityEnum.Low");
                 }
             }
             public static ManagementPackEnumeration Critical
             {
                 get
                 {
-                    return (ManagementPackEnumeration)mp.GetEnumeration("System.Announcement.PriorityEnum.Critical");
+                    return mp.GetEnumeration("System.Announcement.PriorityEnum.Critical");
                 }
             }
             public static ManagementPackEnumeration Medium
             {
                 get
                 {
-                    return (ManagementPackEnumeration)mp.GetEnumeration("System.Announcement.PriorityEnum.Medium");
+                    return mp.GetEnumeration("System.Announcement.PriorityEnum.Medium");
                 }
             }
         }
@@ -66,35 +66,35 @@ namespace System.ServiceManager.Facade.Enums
             {
                 get
                 {
-                    return (ManagementPackEnumeration)mp.GetEnumeration("GroomingCategory.ChangeLog");
+                    return mp.GetEnumeration("GroomingCategory.ChangeLog");
                 }
             }
             public static ManagementPackEnumeration Entity
             {
                 get
                 {
-                    return (ManagementPackEnumeration)mp.GetEnumeration("GroomingCategory.Entity");
+                    return mp.GetEnumeration("GroomingCategory.Entity");
                 }
             }
             public static ManagementPackEnumeration DataWarehouseStaging
             {
                 get
                 {
-                    return (ManagementPackEnumeration)mp.GetEnumeration("GroomingCategory.DWStaging");
+                    return mp.GetEnumeration("GroomingCategory.DWStaging");
                 }
             }
             public static ManagementPackEnumeration SubscriptionLog
             {
                 get
                 {
-                    return (ManagementPackEnumeration)mp.GetEnumeration("GroomingCategory.SubscriptionLog");
+                    return mp.GetEnumeration("GroomingCategory.SubscriptionLog");
                 }
             }
             public static ManagementPackEnumeration Fact
             {
                 get
                 {
-                    return (ManagementPackEnumeration)mp.GetEnumeration("GroomingCategory.Fact");
+                    return mp.GetEnumeration("GroomingCategory.Fact");
                 }
             }
         }
@@ -117,21 +117,21 @@ namespace System.ServiceManager.Facade.Enums
             {
                 get
                 {
-                    return (ManagementPackEnumeration)mp.GetEnumeration("System.ConfigItem.ObjectStatusEnum.Active");
+                    return mp.GetEnumeration("System.ConfigItem.ObjectStatusEnum.Active");
                 }
             }
             public static ManagementPackEnumeration Deleted
             {
                 get
                 {
-                    return (ManagementPackEnumeration)mp.GetEnumeration("System.ConfigItem.ObjectStatusEnum.Deleted");
+                    return mp.GetEnumeration("System.ConfigItem.ObjectStatusEnum.Deleted");
                 }
             }
             public static ManagementPackEnumeration PendingDelete
             {
                 get
                 {
-                    return (ManagementPackEnumeration)mp.GetEnumeration("System.ConfigItem.ObjectStatusEnum.PendingDelete");
+                    return mp.GetEnumeration("System.ConfigItem.ObjectStatusEnum.PendingDelete");
                 }
             }
         }
@@ -145,35 +145,35 @@ namespace System.ServiceManager.Facade.Enums
             {
                 get
                 {
-                    return (ManagementPackEnumeration)mp.GetEnumeration("System.Internal.ManagementPack.Images");
+                    return mp.GetEnumeration("System.Internal.ManagementPack.Images");
                 }
             }
             public static ManagementPackEnumeration StatusIcon
             {
                 get
                 {
-                    return (ManagementPackEnumeration)mp.GetEnumeration("System.Internal.ManagementPack.Images.StatusIcon");
+                    return mp.GetEnumeration("System.Internal.ManagementPack.Images.StatusIcon");
                 }
             }
             public static ManagementPackEnumeration DiagramIcon
             {
                 get
                 {
-                    return (ManagementPackEnumeration)mp.GetEnumeration("System.Internal.ManagementPack.Images.DiagramIcon");
+                    return mp.GetEnumeration("System.Internal.ManagementPack.Images.DiagramIcon");
                 }
             }
             public static ManagementPackEnumeration BmpIcon
             {
                 get
                 {
-                    return (ManagementPackEnumeration)mp.GetEnumeration("System.Internal.ManagementPack.Images.BmpIcon");
+                    return mp.GetEnumeration("System.Internal.ManagementPack.Images.BmpIcon");
                 }
             }
             public static ManagementPackEnumeration BackgroundImage
             {
                 get
                 {
-                    return (ManagementPackEnumeration)mp.GetEnumeration("System.Internal.ManagementPack.Images.BackgroundImage");
+                    return mp.GetEnumeration("System.Internal.ManagementPack.Images.BackgroundImage");
                 }
             }
             /// <summary>
@@ -184,42 +184,42 @@ namespace System.ServiceManager.Facade.Enums
             {
                 get
                 {
-                    return (ManagementPackEnumeration)mp.GetEnumeration("System.Internal.ManagementPack.Images.u16x16Icon");
+                    return mp.GetEnumeration("System.Internal.ManagementPack.Images.u16x16Icon");
                 }
             }
             public static ManagementPackEnumeration u32x32Icon
             {
                 get
                 {
-                    return (ManagementPackEnumeration)mp.GetEnumeration("System.Internal.ManagementPack.Images.u32x32Icon");
+                    return mp.GetEnumeration("System.Internal.ManagementPack.Images.u32x32Icon");
                 }
             }
             public static ManagementPackEnumeration ConsoleTasks
             {
                 get
                 {
-                    return (ManagementPackEnumeration)mp.GetEnumeration("System.Internal.ManagementPack.ConsoleTasks");
+                    return mp.GetEnumeration("System.Internal.ManagementPack.ConsoleTasks");
                 }
             }
             public static ManagementPackEnumeration Alert
             {
                 get
                 {
-                    return (ManagementPackEnumeration)mp.GetEnumeration("System.Internal.ManagementPack.ConsoleTasks.Alert");
+                    return mp.GetEnumeration("System.Internal.ManagementPack.ConsoleTasks.Alert");
                 }
             }
             public static ManagementPackEnumeration Event
             {
                 get
                 {
-                    return (ManagementPackEnumeration)mp.GetEnumeration("System.Internal.ManagementPack.ConsoleTasks.Event");
+                    return mp.GetEnumeration("System.Internal.ManagementPack.ConsoleTasks.Event");
                 }
             }
             public static ManagementPackEnumeration MonitoringObject
             {
                 get
                 {
-                    return (ManagementPackEnumeration)mp.GetEnumeration("System.Internal.ManagementPack.ConsoleTasks.MonitoringObject");
+                    return mp.GetEnumeration("System.Internal.ManagementPack.ConsoleTasks.MonitoringObject");
                 }
             }
         }
@@ -230,49 +230,49 @@ namespace System.ServiceManager.Facade.Enums
             {
                 get
                 {
-                    return (ManagementPackEnumeration)mp.GetEnumeration("System.ConfigItem.AssetStatusEnum.Retired");
+                    return mp.GetEnumeration("System.ConfigItem.AssetStatusEnum.Retired");
                 }
             }
             public static ManagementPackEnumeration Undefined
             {
                 get
                 {
-                    return (ManagementPackEnumeration)mp.GetEnumeration("System.ConfigItem.AssetStatusEnum.Undefined");
+                    return mp.GetEnumeration("System.ConfigItem.AssetStatusEnum.Undefined");
                 }
             }
             public static ManagementPackEnumeration Purchased
             {
                 get
                 {
-                    return (ManagementPackEnumeration)mp.GetEnumeration("System.ConfigItem.AssetStatusEnum.Purchased");
+                    return mp.GetEnumeration("System.ConfigItem.AssetStatusEnum.Purchased");
                 }
             }
             public static ManagementPackEnumeration Disposed
             {
                 get
                 {
-                    return (ManagementPackEnumeration)mp.GetEnumeration("System.ConfigItem.AssetStatusEnum.Disposed");
+                    return mp.GetEnumeration("System.ConfigItem.AssetStatusEnum.Disposed");
                 }
             }
             public static ManagementPackEnumeration Deployed
             {
                 get
                 {
-                    return (ManagementPackEnumeration)mp.GetEnumeration("System.ConfigItem.AssetStatusEnum.Deployed");
+                    return mp.GetEnumeration("System.ConfigItem.AssetStatusEnum.Deployed");
                 }
             }
             public static ManagementPackEnumeration PurchaseRequested
             {
                 get
                 {
-                    return (ManagementPackEnumeration)mp.GetEnumeration("System.ConfigItem.AssetStatusEnum.PurchaseRequested");
+                    return mp.GetEnumeration("System.ConfigItem.AssetStatusEnum.PurchaseRequested");
                 }
             }
             public static ManagementPackEnumeration DeploymentRequested
             {
                 get
                 {
-                    return (ManagementPackEnumeration)mp.GetEnumeration("System.ConfigItem.AssetStatusEnum.DeploymentRequested");
+                    return mp.GetEnumeration("System.ConfigItem.AssetStatusEnum.DeploymentRequested");
                 }
             }
         }
@@ -295,21 +295,21 @@ namespace System.ServiceManager.Facade.Enums
             {
                 get
                 {
-                    return (ManagementPackEnumeration)mp.GetEnumeration("InstallStatus.Missing");
+                    return mp.GetEnumeration("InstallStatus.Missing");
                 }
             }
             public static ManagementPackEnumeration Unknown
             {
                 get
                 {
-                    return (ManagementPackEnumeration)mp.GetEnumeration("InstallStatus.Unknown");
+                    return mp.GetEnumeration("InstallStatus.Unknown");
                 }
             }
             public static ManagementPackEnumeration Installed
             {
                 get
                 {
-                    return (ManagementPackEnumeration)mp.GetEnumeration("InstallStatus.Installed");
+                    return mp.GetEnumeration("InstallStatus.Installed");
                 }
             }
         }
@@ -332,21 +332,21 @@ namespace System.ServiceManager.Facade.Enums
             {
                 get
                 {
-                    return (ManagementPackEnumeration)mp.GetEnumeration("DecisionEnum.NotYetVoted");
+                    return mp.GetEnumeration("DecisionEnum.NotYetVoted");
                 }
             }
             public static ManagementPackEnumeration Approved
             {
                 get
                 {
-                    return (ManagementPackEnumeration)mp.GetEnumeration("DecisionEnum.Approved");
+                    return mp.GetEnumeration("DecisionEnum.Approved");
                 }
             }
             public static ManagementPackEnumeration Rejected
             {
                 get
                 {
-                    return (ManagementPackEnumeration)mp.GetEnumeration("DecisionEnum.Rejected");
+                    return mp.GetEnumeration("DecisionEnum.Rejected");
                 }
             }
         }
@@ -356,21 +356,21 @@ namespace System.ServiceManager.Facade.Enums
             {
                 get
                 {
-                    return (ManagementPackEnumeration)mp.GetEnumeration("ApprovalEnum.Automatic");
+                    return mp.GetEnumeration("ApprovalEnum.Automatic");
                 }
             }
             public static ManagementPackEnumeration Percentage
             {
                 get
                 {
-                    return (ManagementPackEnumeration)mp.GetEnumeration("ApprovalEnum.Percentage");
+                    return mp.GetEnumeration("ApprovalEnum.Percentage");
                 }
             }
             public static ManagementPackEnumeration Unanimous
             {
                 get
                 {
-                    return (ManagementPackEnumeration)mp.GetEnumeration("ApprovalEnum.Unanimous");
+                    return mp.GetEnumeration("ApprovalEnum.Unanimous");
                 }
             }
         }
@@ -385,7 +385,7 @@ namespace System.ServiceManager.Facade.Enums
             {
                 get
                 {
-                    return (ManagementPackEnumeration)mp.GetEnumeration("ActivityStatusEnum.Completed");
+                    return mp.GetEnumeration("ActivityStatusEnum.Completed");
                 }
             }
             public static ManagementPackEnumeration Canceled
@@ -393,7 +393,7 @@ namespace System.ServiceManager.Facade.Enums
                 get
                 {
                     // The ID is spelled "Cancelled", with a double l, unlike the property name.
-                    return (ManagementPackEnumeration)mp.GetEnumeration("ActivityStatusEnum.Cancelled");
+                    return mp.GetEnumeration("ActivityStatusEnum.Cancelled");
                 }
             }
             public static ManagementPackEnumeration InProgress
@@ -401,28 +401,28 @@ namespace System.ServiceManager.Facade.Enums
                 get
                 {
                     // InProgress is backed by the "Active" entry.
-                    return (ManagementPackEnumeration)mp.GetEnumeration("ActivityStatusEnum.Active");
+                    return mp.GetEnumeration("ActivityStatusEnum.Active");
                 }
             }
             public static ManagementPackEnumeration OnHold
             {
                 get
                 {
-                    return (ManagementPackEnumeration)mp.GetEnumeration("ActivityStatusEnum.OnHold");
+                    return mp.GetEnumeration("ActivityStatusEnum.OnHold");
                 }
             }
             public static ManagementPackEnumeration Failed
             {
                 get
                 {
-                    return (ManagementPackEnumeration)mp.GetEnumeration("ActivityStatusEnum.Failed");
+                    return mp.GetEnumeration("ActivityStatusEnum.Failed");
                 }
             }
             public static ManagementPackEnumeration Rerun
             {
                 get
                 {
-                    return (ManagementPackEnumeration)mp.GetEnumeration("ActivityStatusEnum.Rerun");
+                    return mp.GetEnumeration("ActivityStatusEnum.Rerun");
                 }
             }
             public static ManagementPackEnumeration Pending
@@ -430,7 +430,7 @@ namespace System.ServiceManager.Facade.Enums
                 get
                 {
                     // Pending is backed by the "Ready" entry.
-                    return (ManagementPackEnumeration)mp.GetEnumeration("ActivityStatusEnum.Ready");
+                    return mp.GetEnumeration("ActivityStatusEnum.Ready");
                 }
             }
         }
@@ -453,35 +453,35 @@ namespace System.ServiceManager.Facade.Enums
             {
                 get
                 {
-                    return (ManagementPackEnumeration)mp.GetEnumeration("ChangeStatusEnum.New");
+                    return mp.GetEnumeration("ChangeStatusEnum.New");
                 }
             }
             public static ManagementPackEnumeration Failed
             {
                 get
                 {
-                    return (ManagementPackEnumeration)mp.GetEnumeration("ChangeStatusEnum.Failed");
+                    return mp.GetEnumeration("ChangeStatusEnum.Failed");
                 }
             }
             public static ManagementPackEnumeration Closed
             {
                 get
                 {
-                    return (ManagementPackEnumeration)mp.GetEnumeration("ChangeStatusEnum.Closed");
+                    return mp.GetEnumeration("ChangeStatusEnum.Closed");
                 }
             }
             public static ManagementPackEnumeration InProgress
             {
                 get
                 {
-                    return (ManagementPackEnumeration)mp.GetEnumeration("ChangeStatusEnum.InProgress");
+                    return mp.GetEnumeration("ChangeStatusEnum.InProgress");
                 }
             }
             public static ManagementPackEnumeration OnHold
             {
                 get
                 {
-                    return (ManagementPackEnumeration)mp.GetEnumeration("ChangeStatusEnum.OnHold");
+                    return mp.GetEnumeration("ChangeStatusEnum.OnHold");
                 }
             }
             /// <summary>
@@ -492,21 +492,21 @@ namespace System.ServiceManager.Facade.Enums
             {
                 get
                 {
-                    return (ManagementPackEnumeration)mp.GetEnumeration("ChangeStatusEnum.Cancelled");
+                    return mp.GetEnumeration("ChangeStatusEnum.Cancelled");
                 }
             }
             public static ManagementPackEnumeration Submitted
             {
                 get
                 {
-                    return (ManagementPackEnumeration)mp.GetEnumeration("ChangeStatusEnum.Submitted");
+                    return mp.GetEnumeration("ChangeStatusEnum.Submitted");
                 }
             }
             public static ManagementPackEnumeration Completed
             {
                 get
                 {
-                    return (ManagementPackEnumeration)mp.GetEnumeration("ChangeStatusEnum.Completed");
+                    return mp.GetEnumeration("ChangeStatusEnum.Completed");
                 }
             }
         }
@@ -530,7 +530,7 @@ namespace System.ServiceManager.Facade.Enums
             {
                 get
                 {
-                    return (ManagementPackEnumeration)mp.GetEnumeration("IncidentStatusEnum.Active");
+                    return mp.GetEnumeration("IncidentStatusEnum.Active");
                 }
             }
             /// <summary>
@@ -541,21 +541,21 @@ namespace System.ServiceManager.Facade.Enums
             {
                 get
                 {
-                    return (ManagementPackEnumeration)mp.GetEnumeration("IncidentStatusEnum.Active.Pending");
+                    return mp.GetEnumeration("IncidentStatusEnum.Active.Pending");
                 }
             }
             public static ManagementPackEnumeration Closed
             {
                 get
                 {
-                    return (ManagementPackEnumeration)mp.GetEnumeration("IncidentStatusEnum.Closed");
+                    return mp.GetEnumeration("IncidentStatusEnum.Closed");
                 }
             }
             public static ManagementPackEnumeration Resolved
             {
                 get
                 {
-                    return (ManagementPackEnumeration)mp.GetEnumeration("IncidentStatusEnum.Resolved");
+                    return mp.GetEnumeration("IncidentStatusEnum.Resolved");
                 }
             }
         }
@@ -570,35 +570,35 @@ namespace System.ServiceManager.Facade.Enums
             {
                 get
                 {
-                    return (ManagementPackEnumeration)mp.GetEnumeration("IncidentSourceEnum.Portal");
+                    return mp.GetEnumeration("IncidentSourceEnum.Portal");
                 }
             }
             public static ManagementPackEnumeration Console
             {
                 get
                 {
-                    return (ManagementPackEnumeration)mp.GetEnumeration("IncidentSourceEnum.Console");
+                    return mp.GetEnumeration("IncidentSourceEnum.Console");
                 }
             }
             public static ManagementPackEnumeration Phone
             {
                 get
                 {
-                    return (ManagementPackEnumeration)mp.GetEnumeration("IncidentSourceEnum.Phone");
+                    return mp.GetEnumeration("IncidentSourceEnum.Phone");
                 }
             }
             public static ManagementPackEnumeration ConfigurationManagerDCM
             {
                 get
                 {
-                    return (ManagementPackEnumeration)mp.GetEnumeration("IncidentSourceEnum.DCM");
+                    return mp.GetEnumeration("IncidentSourceEnum.DCM");
                 }
             }
             public static ManagementPackEnumeration OperationsManager
             {
                 get
                 {
-                    return (ManagementPackEnumeration)mp.GetEnumeration("IncidentSourceEnum.SCOM");
+                    return mp.GetEnumeration("IncidentSourceEnum.SCOM");
                 }
             }
             /// <summary>
@@ -609,14 +609,14 @@ namespace System.ServiceManager.Facade.Enums
             {
                 get
                 {
-                    return (ManagementPackEnumeration)mp.GetEnumeration("IncidentSourceEnum.System");
+                    return mp.GetEnumeration("IncidentSourceEnum.System");
                 }
             }
             public static ManagementPackEnumeration EMail
             {
                 get
                 {
-                    return (ManagementPackEnumeration)mp.GetEnumeration("IncidentSourceEnum.Email");
+                    return mp.GetEnumeration("IncidentSourceEnum.Email");
                 }
             }
         }
