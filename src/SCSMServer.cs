@@ -125,8 +125,7 @@ namespace System.ServiceManager.Facade {
             // when none exists.
             var emoc = new EnterpriseManagementObjectCriteria( "DisplayName IS NOT NULL", managementPackClass );
             IObjectReader<EnterpriseManagementObject> reader = CurrentManagementGroup.EntityObjects.GetObjectReader<EnterpriseManagementObject>( emoc, ObjectQueryOptions.Default );
-            EnterpriseManagementObject result = reader.FirstOrDefault();
-            return result;
+            return reader.FirstOrDefault();
         }
 
         static EnterpriseManagementObject GetEnterpriseManagementObject(string criteriaString, ManagementPackClass managementPackClass) {
@@ -135,8 +134,7 @@ namespace System.ServiceManager.Facade {
             var criteria = new EnterpriseManagementObjectCriteria( criteriaString, managementPackClass );
             IObjectReader<EnterpriseManagementObject> reader = CurrentManagementGroup.EntityObjects.GetObjectReader<EnterpriseManagementObject>( criteria, ObjectQueryOptions.Default );
             // Returns null when nothing matches, and only the first match when several do.
-            EnterpriseManagementObject result = reader.FirstOrDefault();
-            return result;
+            return reader.FirstOrDefault();
         }
 
         //would be confused with GetClass(id) in powershell

@@ -87,8 +87,7 @@ namespace System.ServiceManager.Facade.Criteria
             // The expression is built with the namespace current at call time. That keeps it in
             // the same namespace as the root built just above, unless the other constructor
             // reassigns that namespace in between.
-            var expression = new SimpleExpression(NameSpace, property, value, "Equal");
-            root.Add(expression.ToXElement());
+            root.Add(new SimpleExpression(NameSpace, property, value, ExpressionOperator.Equal).ToXElement());
             // This is the same construction as CreateCriteria. The typeProjection argument is
             // passed on to ObjectProjectionCriteria as given.
             return new ObjectProjectionCriteria(root.ToString(), typeProjection, SCSMServer.CurrentManagementGroup);
@@ -118,8 +117,7 @@ namespace System.ServiceManager.Facade.Criteria
             {
                 // The alias at the same index travels with the pack, so the order of AddReferences
                 // calls decides the order of the Reference elements.
-                var reference = GetReferenceElement(managementPacks[i], aliases[i]);
-                root.Add(reference);
+                root.Add(GetReferenceElement(managementPacks[i], aliases[i]));
             }
             return root;
         }

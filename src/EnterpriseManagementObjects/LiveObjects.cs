@@ -36,9 +36,7 @@ namespace System.ServiceManager.Facade.EnterpriseManagementObjects
     
             // The constructor does not check for null. A null object makes every later member
             // throw NullReferenceException, not this call.
-            Microsoft_SystemCenter_CollectionManagementServer emoObject = new Microsoft_SystemCenter_CollectionManagementServer(emo);
-    
-            return emoObject;
+            return new Microsoft_SystemCenter_CollectionManagementServer(emo);
         }
 
         /// <summary>
@@ -372,9 +370,7 @@ namespace System.ServiceManager.Facade.EnterpriseManagementObjects
     
             EnterpriseManagementObject emo = SCSMServer.GetObject<EnterpriseManagementObject>(id);
     
-            Microsoft_SystemCenter_CollectionManagementServerComputersGroup emoObject = new Microsoft_SystemCenter_CollectionManagementServerComputersGroup(emo);
-    
-            return emoObject;
+            return new Microsoft_SystemCenter_CollectionManagementServerComputersGroup(emo);
         }
 
         /// <summary>
@@ -462,9 +458,7 @@ namespace System.ServiceManager.Facade.EnterpriseManagementObjects
     
             EnterpriseManagementObject emo = SCSMServer.GetObject<EnterpriseManagementObject>(id);
     
-            Microsoft_SystemCenter_CollectionManagementServerWatcher emoObject = new Microsoft_SystemCenter_CollectionManagementServerWatcher(emo);
-    
-            return emoObject;
+            return new Microsoft_SystemCenter_CollectionManagementServerWatcher(emo);
         }
 
         /// <summary>
@@ -569,9 +563,7 @@ namespace System.ServiceManager.Facade.EnterpriseManagementObjects
     
             EnterpriseManagementObject emo = SCSMServer.GetObject<EnterpriseManagementObject>(id);
     
-            Microsoft_SystemCenter_CollectionManagementServerWatchersGroup emoObject = new Microsoft_SystemCenter_CollectionManagementServerWatchersGroup(emo);
-    
-            return emoObject;
+            return new Microsoft_SystemCenter_CollectionManagementServerWatchersGroup(emo);
         }
 
         /// <summary>

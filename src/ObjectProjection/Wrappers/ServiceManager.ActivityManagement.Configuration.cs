@@ -93,9 +93,7 @@ namespace System.ServiceManager.Facade.ObjectProjection.Wrappers
                 // Builds a new, unsaved object of the manual activity class in the current
                 // management group; nothing reaches the store until Commit.
                 var emop = new EnterpriseManagementObjectProjection(SCSMServer.CurrentManagementGroup, EnterpriseManagementClasses.System_WorkItem_Activity_ManualActivityInfo.GetManagementPackClass());
-                System_WorkItem_Activity_ManualActivityViewProjection startingObject = new System_WorkItem_Activity_ManualActivityViewProjection(emop);
-
-                return startingObject;
+                return new System_WorkItem_Activity_ManualActivityViewProjection(emop);
             }
 
             public static System_WorkItem_Activity_ManualActivityViewProjection Get(string id)
@@ -116,11 +114,8 @@ namespace System.ServiceManager.Facade.ObjectProjection.Wrappers
                 // If no activity matches the id, FirstOrDefault yields null and the wrapper is
                 // still built around it, so Projection is null and every property read, Commit or
                 // Add on the result throws rather than this method returning null.
-                System_WorkItem_Activity_ManualActivityViewProjection projection =
-                new System_WorkItem_Activity_ManualActivityViewProjection(
+                return new System_WorkItem_Activity_ManualActivityViewProjection(
                 SCSMServer.GetObjectProjectionReader(criteria, ObjectQueryOptions.Default).FirstOrDefault());
-
-                return projection;
             }
 
 
@@ -465,9 +460,7 @@ namespace System.ServiceManager.Facade.ObjectProjection.Wrappers
                 // Builds a new, unsaved object of the review activity class in the current
                 // management group; nothing reaches the store until Commit.
                 var emop = new EnterpriseManagementObjectProjection(SCSMServer.CurrentManagementGroup, EnterpriseManagementClasses.System_WorkItem_Activity_ReviewActivityInfo.GetManagementPackClass());
-                System_WorkItem_Activity_ReviewActivityViewProjection startingObject = new System_WorkItem_Activity_ReviewActivityViewProjection(emop);
-
-                return startingObject;
+                return new System_WorkItem_Activity_ReviewActivityViewProjection(emop);
             }
 
             public static System_WorkItem_Activity_ReviewActivityViewProjection Get(string id)
@@ -488,11 +481,8 @@ namespace System.ServiceManager.Facade.ObjectProjection.Wrappers
                 // If no activity matches the id, FirstOrDefault yields null and the wrapper is
                 // still built around it, so Projection is null and every property read, Commit or
                 // Add on the result throws rather than this method returning null.
-                System_WorkItem_Activity_ReviewActivityViewProjection projection =
-                new System_WorkItem_Activity_ReviewActivityViewProjection(
+                return new System_WorkItem_Activity_ReviewActivityViewProjection(
                 SCSMServer.GetObjectProjectionReader(criteria, ObjectQueryOptions.Default).FirstOrDefault());
-
-                return projection;
             }
 
 

@@ -18,8 +18,7 @@ namespace System.ServiceManger.Facade.ServerAPI
             // A missing file throws InvalidOperationException rather than FileNotFoundException.
             if (!File.Exists(filename))
                 throw new InvalidOperationException(string.Format("{0} does not exist", filename));
-            FileInfo f = new FileInfo(filename);
-            using (StreamReader reader = f.OpenText())
+            using (StreamReader reader = new FileInfo(filename).OpenText())
                 return reader.ReadToEnd();
         }
 
@@ -31,8 +30,7 @@ namespace System.ServiceManger.Facade.ServerAPI
             string filename = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), string.Format("ConnectorData\\{0}.{1}", connectorName, "schedule.xml"));
             if (!File.Exists(filename))
                 throw new InvalidOperationException(string.Format("{0} does not exist", filename));
-            FileInfo f = new FileInfo(filename);
-            using (StreamReader reader = f.OpenText())
+            using (StreamReader reader = new FileInfo(filename).OpenText())
                 return reader.ReadToEnd();
         }
 
