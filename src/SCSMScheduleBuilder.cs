@@ -63,25 +63,24 @@ namespace System.ServiceManager.Facade
         /// <returns>Schedule as String</returns>
         public string GetScheduleXml()
         {
-            configNode.Add(parameters);
+            // The elements go on a copy, so the builder's own nodes stay as set and each call
+            // returns the same XML.
+            XElement config = new XElement(configNode);
+            config.Add(parameters);
             // Retries are written only for a positive delay, so zero or a negative value leaves
             // retry out.
             if (retryOnExceptions > 0)
             {
-                configNode.Add(new XElement("RetryExceptions", new XElement("RetryDelaySeconds", retryOnExceptions)));
+                config.Add(new XElement("RetryExceptions", new XElement("RetryDelaySeconds", retryOnExceptions)));
             }
 
             // The running time is written whenever it is positive, with or without a retry.
             if (maxiumRunningTime > 0)
             {
-                configNode.Add(new XElement("MaximumRunningTimeSeconds", maxiumRunningTime));
+                config.Add(new XElement("MaximumRunningTimeSeconds", maxiumRunningTime));
             }
 
-            root.Add(configNode);
-
-            
-
-            return root.ToString();
+            return new XElement(root.Name, config).ToString();
         }
     }
 }

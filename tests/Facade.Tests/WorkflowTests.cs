@@ -73,6 +73,7 @@ namespace Facade.Tests
                 + "<WorkflowParameters><WorkflowParameter Name=\"ServerName\" Type=\"String\">ldap.contoso.com</WorkflowParameter></WorkflowParameters>"
                 + "<RetryExceptions><RetryDelaySeconds>60</RetryDelaySeconds></RetryExceptions><MaximumRunningTimeSeconds>600</MaximumRunningTimeSeconds></WindowsWorkflowConfiguration></Subscription>",
                 Flat(builder.GetScheduleXml()));
+            Assert.Equal(Flat(builder.GetScheduleXml()), Flat(builder.GetScheduleXml()));
         }
 
         [Fact]
